@@ -4,11 +4,7 @@ using DAO.DAOJ;
 
 namespace SERVICES.ServicesJ
 {
-    /// <summary>
-    /// Internal class, so it is usable only inside this assembly, unlike the other catalogue
-    /// services.
-    /// </summary>
-    class SJ_Cat_Eventos
+    public class SJ_Cat_Eventos
     {
         public void actualizar(MJ_Cat_Eventos mj_cat_eventos)
         {
