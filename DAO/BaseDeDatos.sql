@@ -21,6 +21,30 @@ CREATE TABLE cat_giroindustrial (id integer PRIMARY KEY, giro varchar, fechafin 
 CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin timestamp);
 
 -- Area 2
+-- Las columnas de texto sin nombre en las firmas toman el nombre del catalogo (marca, modelo, nivelriesgo...).
+CREATE TABLE cat_marcas (idmarca integer PRIMARY KEY, marca varchar);
+CREATE TABLE cat_modelos (idmodelo integer PRIMARY KEY, idmarca integer, modelo varchar);
+CREATE TABLE cat_municipios (idmpio integer PRIMARY KEY, cveestado varchar, municipio varchar);
+CREATE TABLE cat_nivelriesgo (id integer PRIMARY KEY, nivelriesgo varchar);
+CREATE TABLE cat_orgcuenca (idoc integer PRIMARY KEY, id_oc integer, nom_oc varchar, cveestado varchar);
+CREATE TABLE cat_perfiles (idperfil integer PRIMARY KEY, perfil varchar);
+CREATE TABLE cat_prestadorasservicio (id integer PRIMARY KEY, nombreprestadora varchar);
+CREATE TABLE cat_rh (id integer PRIMARY KEY, rh varchar);
+CREATE TABLE cat_supervisores (id integer PRIMARY KEY, nombresupervisor varchar);
+CREATE TABLE cat_tipoaprovechamiento (id integer PRIMARY KEY, tipoaprovechamiento varchar, fechafin timestamp);
+CREATE TABLE cat_tipomedidor (id integer PRIMARY KEY, tipomedidor varchar, fechafin timestamp);
+CREATE TABLE cat_tipouso (id integer PRIMARY KEY, uso varchar, fechafin timestamp);
+-- Solo la llena un programa externo: el servicio solo la lee.
+CREATE TABLE cat_titulos_validar (titulo_validar varchar, idprestadora integer, PRIMARY KEY (titulo_validar, idprestadora));
+-- Campos de sustitucion: sustituciones (cuantas) y fechasustitucion (la ultima).
+CREATE TABLE cat_unidaddemedicion (id_um integer PRIMARY KEY, unidaddemedicion varchar, sustituciones integer,
+    fechasustitucion timestamp);
+CREATE TABLE cat_unidad_validadora_administrativa (id integer PRIMARY KEY, nombreunidadvalidadora varchar);
+CREATE TABLE cat_validadores (id integer PRIMARY KEY, nombre varchar);
+CREATE TABLE catalogodiametros (id integer PRIMARY KEY, diametro varchar);
+-- El nombre de usuario se llama username, como el argumento de obtenerPorNombreUsuario.
+CREATE TABLE definicionusuarios (idusuario integer PRIMARY KEY, username varchar);
+CREATE TABLE tipo_falla (id_falla integer PRIMARY KEY, descripcion varchar);
 
 -- Area 3
 

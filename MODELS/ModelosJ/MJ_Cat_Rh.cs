@@ -1,0 +1,8 @@
+namespace MODELS.ModelosJ
+{
+    public class MJ_Cat_Rh
+    {
+        public int Id { get; set; }
+        public string Rh { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace MODELS.ModelosJ
+{
+    public class MJ_Cat_Titulos_Validar
+    {
+        public string Titulo_Validar { get; set; }
+        public int IdPrestadora { get; set; }
+    }
+}
