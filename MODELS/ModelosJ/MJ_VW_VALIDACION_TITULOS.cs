@@ -1,0 +1,22 @@
+using System;
+
+namespace MODELS.ModelosJ
+{
+    public class MJ_VW_VALIDACION_TITULOS
+    {
+        public int IdTitulo { get; set; }
+        public string Titulo { get; set; }
+        public string Concesionario { get; set; }
+        public string RFC { get; set; }
+        public int? IdPrestadora { get; set; }
+        public string NombrePrestadora { get; set; }
+        public int? IdSupervisor { get; set; }
+        public string NombreSupervisor { get; set; }
+        public int? IdValidador { get; set; }
+        public string NombreValidador { get; set; }
+        public int Estatus { get; set; }
+        public DateTime? FechaValidacionSupervisor { get; set; }
+        public DateTime? FechaRechazoUVA { get; set; }
+        public bool EnValidacion { get; set; }
+    }
+}
