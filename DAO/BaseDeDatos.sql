@@ -25,6 +25,35 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Area 3
 
 -- Area 4
+CREATE TABLE master_medidores (id_medidor integer PRIMARY KEY, serie_medidor varchar, id_estatus integer,
+    idprestadora integer, idmarca integer, idmodelo integer, sustituciones integer);
+CREATE TABLE master_medidoresmedusa (id_medidor integer PRIMARY KEY, serie_medidor varchar, id_estatus integer,
+    idprestadora integer, idmarca integer, idmodelo integer, sustituciones integer);
+CREATE TABLE master_medidoreshistoricos (id_medidor integer, fecha timestamp, serie_medidor varchar, id_estatus integer,
+    idprestadora integer, PRIMARY KEY (id_medidor, fecha));
+CREATE TABLE medidoresnmx (id integer PRIMARY KEY, noseriemedidor varchar, idlog integer, idprestadora integer);
+CREATE TABLE master_ilogs (id_logs integer PRIMARY KEY, estatus varchar);
+CREATE TABLE master_unidadmedicion (idum integer PRIMARY KEY, idmedidor integer, id_logs integer, idprestadora integer,
+    estatus integer, sustitucion integer);
+CREATE TABLE master_unidadmedicionhistoricos (idum integer, fecha timestamp, idmedidor integer, id_logs integer,
+    idprestadora integer, estatus integer, PRIMARY KEY (idum, fecha));
+CREATE TABLE master_aprovechamientos (idaprovechamiento integer PRIMARY KEY, id_aprovechamiento varchar, idum integer,
+    idtitulo integer, idanexo integer, idprestadora integer, idgiro integer, idgrupo integer, idtipouso integer,
+    idoc integer, iddl integer, idedo integer, idacuifero integer, latitud double precision, longitud double precision,
+    estatus integer, sustitucion integer);
+CREATE TABLE master_instalaciones (id integer PRIMARY KEY, idaprovechamiento integer, idprestadora integer,
+    idsupervisor integer, iduva integer, validacionsupervisor boolean, validacionuva boolean, estatus integer);
+CREATE TABLE mantenimientoprestadoras (idum integer PRIMARY KEY, idprestadora integer);
+-- PROVISIONAL inicio
+CREATE TABLE cat_prestadorasservicio (id integer PRIMARY KEY, nombreprestadora varchar);
+CREATE TABLE cat_orgcuenca (idoc integer PRIMARY KEY, id_oc integer, nom_oc varchar, cveestado varchar);
+CREATE TABLE cat_supervisores (id integer PRIMARY KEY, nombresupervisor varchar);
+CREATE TABLE cat_unidad_validadora_administrativa (id integer PRIMARY KEY, nombreunidadvalidadora varchar);
+CREATE TABLE cat_marcas (idmarca integer PRIMARY KEY, marca varchar);
+CREATE TABLE cat_modelos (idmodelo integer PRIMARY KEY, idmarca integer, modelo varchar);
+CREATE TABLE master_titulos (idtitulo integer PRIMARY KEY, titulo varchar, concesionario varchar, rfc varchar,
+    idprestadora integer, idsupervisor integer, idvalidador integer, estatus integer);
+-- PROVISIONAL fin
 
 -- Area 5
 
@@ -35,6 +64,54 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Vistas del Area 3
 
 -- Vistas del Area 4
+-- Datos generales: una fila por aprovechamiento con su unidad, medidor, ilog, titulo, prestadora (la del
+-- aprovechamiento), organismo de cuenca, direccion local, estado y acuifero; estatus es el del aprovechamiento.
+CREATE VIEW vw_datosgenerales AS
+SELECT a.idum, u.idmedidor, m.serie_medidor, u.id_logs, l.estatus AS estatus_logs, a.idaprovechamiento,
+    a.id_aprovechamiento, a.idtitulo, t.titulo, t.concesionario, a.idprestadora, p.nombreprestadora, a.idoc, o.nom_oc,
+    a.iddl, d.nom_dl, a.idedo, e.estado, a.idacuifero, q.nom_acui, a.latitud, a.longitud, a.estatus
+FROM master_aprovechamientos a
+LEFT JOIN master_unidadmedicion u ON u.idum = a.idum
+LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
+LEFT JOIN master_ilogs l ON l.id_logs = u.id_logs
+LEFT JOIN master_titulos t ON t.idtitulo = a.idtitulo
+LEFT JOIN cat_prestadorasservicio p ON p.id = a.idprestadora
+LEFT JOIN cat_orgcuenca o ON o.idoc = a.idoc
+LEFT JOIN cat_dirlocal d ON d.iddl = a.iddl
+LEFT JOIN cat_estados e ON e.idedo = a.idedo
+LEFT JOIN cat_acuiferos q ON q.idacuifero = a.idacuifero;
+-- Activos: la unidad y el aprovechamiento con estatus 1.
+CREATE VIEW vw_datosgenerales_activos AS
+SELECT g.* FROM vw_datosgenerales g JOIN master_unidadmedicion u ON u.idum = g.idum WHERE u.estatus = 1 AND g.estatus = 1;
+-- Unidades de medicion con su medidor, prestadora (la de la unidad) y aprovechamiento, si lo tienen.
+CREATE VIEW vw_master_unidad_medicion_prestadora AS
+SELECT u.idum, u.idmedidor, m.serie_medidor, u.id_logs, u.idprestadora, p.nombreprestadora, u.estatus,
+    a.idaprovechamiento, a.id_aprovechamiento
+FROM master_unidadmedicion u
+LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
+LEFT JOIN cat_prestadorasservicio p ON p.id = u.idprestadora
+LEFT JOIN master_aprovechamientos a ON a.idum = u.idum;
+-- Medidores con su estatus, prestadora, marca, modelo y la unidad en que estan, si estan en una.
+CREATE VIEW vw_master_medidores AS
+SELECT m.id_medidor, m.serie_medidor, m.id_estatus, s.descripcion AS descripcionestatus, m.idprestadora,
+    p.nombreprestadora, m.idmarca, k.marca, m.idmodelo, o.modelo, u.idum
+FROM master_medidores m
+LEFT JOIN cat_estatus s ON s.id_estatus = m.id_estatus
+LEFT JOIN cat_prestadorasservicio p ON p.id = m.idprestadora
+LEFT JOIN cat_marcas k ON k.idmarca = m.idmarca
+LEFT JOIN cat_modelos o ON o.idmodelo = m.idmodelo
+LEFT JOIN master_unidadmedicion u ON u.idmedidor = m.id_medidor;
+-- Instalaciones con su aprovechamiento, titulo, prestadora (idps), supervisor y UVA.
+CREATE VIEW vw_master_instalaciones AS
+SELECT i.id, i.idaprovechamiento, a.id_aprovechamiento, a.idum, a.idtitulo, t.titulo, i.idprestadora AS idps,
+    p.nombreprestadora, i.idsupervisor, s.nombresupervisor, i.iduva, v.nombreunidadvalidadora, i.validacionsupervisor,
+    i.validacionuva, i.estatus
+FROM master_instalaciones i
+LEFT JOIN master_aprovechamientos a ON a.idaprovechamiento = i.idaprovechamiento
+LEFT JOIN master_titulos t ON t.idtitulo = a.idtitulo
+LEFT JOIN cat_prestadorasservicio p ON p.id = i.idprestadora
+LEFT JOIN cat_supervisores s ON s.id = i.idsupervisor
+LEFT JOIN cat_unidad_validadora_administrativa v ON v.id = i.iduva;
 
 -- Vistas del Area 5
 
