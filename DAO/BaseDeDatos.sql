@@ -27,6 +27,25 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Area 4
 
 -- Area 5
+CREATE TABLE master_lecturas (id_logs integer, fecha timestamp, lectura numeric, PRIMARY KEY (id_logs, fecha));
+CREATE TABLE master_mantenimiento (idum integer, fecha timestamp, tipoevento integer, idprestadora integer,
+    descripcion varchar, PRIMARY KEY (idum, fecha));
+CREATE TABLE master_mantenimientohistoricos (idum integer, fecha timestamp, tipoevento integer, idprestadora integer,
+    descripcion varchar, PRIMARY KEY (idum, fecha));
+CREATE TABLE alarmas (id_logs integer, fecha timestamp, tipo varchar, descripcion varchar);
+CREATE TABLE volumencalculado (id_logs integer, fecha timestamp, volumen numeric);
+-- Bitacora de accesos: la escribe un programa externo.
+CREATE TABLE bitacoraaccesos (usuario varchar, fecha timestamp);
+-- PROVISIONAL inicio
+CREATE TABLE master_medidores (id_medidor integer PRIMARY KEY, serie_medidor varchar, id_estatus integer,
+    idprestadora integer, idmarca integer, idmodelo integer);
+CREATE TABLE master_unidadmedicion (idum integer PRIMARY KEY, idmedidor integer, id_logs integer, idprestadora integer,
+    estatus integer);
+CREATE TABLE vw_datosgenerales (idum integer, idmedidor integer, serie_medidor varchar, id_logs integer,
+    idaprovechamiento integer, id_aprovechamiento varchar, idtitulo integer, titulo varchar, concesionario varchar,
+    idprestadora integer, nombreprestadora varchar, idoc integer, nom_oc varchar, iddl integer, nom_dl varchar,
+    idedo integer, estado varchar, idacuifero integer, nom_acui varchar, estatus integer);
+-- PROVISIONAL fin
 
 -- Area 6
 
