@@ -91,6 +91,15 @@ CREATE TABLE master_instalaciones (id integer PRIMARY KEY, idaprovechamiento int
 CREATE TABLE mantenimientoprestadoras (idum integer PRIMARY KEY, idprestadora integer);
 
 -- Area 5
+CREATE TABLE master_lecturas (id_logs integer, fecha timestamp, lectura numeric, PRIMARY KEY (id_logs, fecha));
+CREATE TABLE master_mantenimiento (idum integer, fecha timestamp, tipoevento integer, idprestadora integer,
+    descripcion varchar, PRIMARY KEY (idum, fecha));
+CREATE TABLE master_mantenimientohistoricos (idum integer, fecha timestamp, tipoevento integer, idprestadora integer,
+    descripcion varchar, PRIMARY KEY (idum, fecha));
+CREATE TABLE alarmas (id_logs integer, fecha timestamp, tipo varchar, descripcion varchar);
+CREATE TABLE volumencalculado (id_logs integer, fecha timestamp, volumen numeric);
+-- Bitacora de accesos: la escribe un programa externo.
+CREATE TABLE bitacoraaccesos (usuario varchar, fecha timestamp);
 
 -- Area 6
 
