@@ -29,6 +29,23 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Area 5
 
 -- Area 6
+-- Escrita por SJV_v_IntrusionesTituloPrestadora; se lista por prestadora y titulo entre fechas.
+CREATE TABLE v_intrusionestituloprestadora (id integer PRIMARY KEY, idtitulo integer, idprestadora integer, fecha timestamp);
+-- PROVISIONAL inicio
+CREATE TABLE cat_prestadorasservicio (id integer PRIMARY KEY, nombreprestadora varchar);
+CREATE TABLE cat_orgcuenca (idoc integer PRIMARY KEY, id_oc integer, nom_oc varchar, cveestado varchar);
+CREATE TABLE cat_tipouso (id integer PRIMARY KEY, uso varchar);
+CREATE TABLE master_titulos (idtitulo integer PRIMARY KEY, titulo varchar, concesionario varchar, rfc varchar,
+    idprestadora integer, idsupervisor integer, idvalidador integer, estatus integer);
+CREATE TABLE master_anexos (idanexo integer PRIMARY KEY, idtitulo integer, det_anexo varchar, idprestadora integer, estatus integer);
+CREATE TABLE master_medidores (id_medidor integer PRIMARY KEY, serie_medidor varchar, id_estatus integer, idprestadora integer,
+    idmarca integer, idmodelo integer);
+CREATE TABLE master_unidadmedicion (idum integer PRIMARY KEY, idmedidor integer, id_logs integer, idprestadora integer, estatus integer);
+CREATE TABLE master_aprovechamientos (idaprovechamiento integer PRIMARY KEY, id_aprovechamiento varchar, idum integer,
+    idtitulo integer, idanexo integer, idprestadora integer, idgiro integer, idgrupo integer, idtipouso integer, idoc integer,
+    iddl integer, idedo integer, idacuifero integer, latitud double precision, longitud double precision, estatus integer);
+CREATE TABLE master_lecturas (id_logs integer, fecha timestamp, lectura numeric, PRIMARY KEY (id_logs, fecha));
+-- PROVISIONAL fin
 
 -- Area 7
 
@@ -39,5 +56,119 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Vistas del Area 5
 
 -- Vistas del Area 6
+-- Aprovechamientos (activos o no) con su organismo de cuenca, acuifero o estado.
+CREATE VIEW v_aprovechamientosporoc AS
+SELECT oc.idoc, oc.id_oc, oc.nom_oc, a.idaprovechamiento, a.id_aprovechamiento, a.estatus
+FROM master_aprovechamientos a JOIN cat_orgcuenca oc ON oc.idoc = a.idoc;
+CREATE VIEW v_aprovechamientosporacuifero AS
+SELECT c.idacuifero, c.id_acuifero, c.nom_acui, a.idaprovechamiento, a.id_aprovechamiento, a.estatus
+FROM master_aprovechamientos a JOIN cat_acuiferos c ON c.idacuifero = a.idacuifero;
+CREATE VIEW v_aprovechamientosporestado AS
+SELECT e.idedo, e.clv_edo, e.estado, a.idaprovechamiento, a.id_aprovechamiento, a.estatus
+FROM master_aprovechamientos a JOIN cat_estados e ON e.idedo = a.idedo;
+
+-- Totales por acuifero, estado y RHA (organismo de cuenca): una fila por renglon del catalogo; cuenta los
+-- aprovechamientos (activos o no), sus titulos, sus unidades de medicion y los medidores de esas unidades.
+CREATE VIEW vw_totales_acuiferos AS
+SELECT c.idacuifero, c.id_acuifero, c.nom_acui, count(DISTINCT a.idtitulo)::integer AS totaltitulos,
+    count(a.idaprovechamiento)::integer AS totalaprovechamientos, count(DISTINCT a.idum)::integer AS totalunidades,
+    count(DISTINCT u.idmedidor)::integer AS totalmedidores
+FROM cat_acuiferos c LEFT JOIN master_aprovechamientos a ON a.idacuifero = c.idacuifero
+    LEFT JOIN master_unidadmedicion u ON u.idum = a.idum
+GROUP BY c.idacuifero, c.id_acuifero, c.nom_acui;
+CREATE VIEW vw_totales_estados AS
+SELECT e.idedo, e.clv_edo, e.estado, count(DISTINCT a.idtitulo)::integer AS totaltitulos,
+    count(a.idaprovechamiento)::integer AS totalaprovechamientos, count(DISTINCT a.idum)::integer AS totalunidades,
+    count(DISTINCT u.idmedidor)::integer AS totalmedidores
+FROM cat_estados e LEFT JOIN master_aprovechamientos a ON a.idedo = e.idedo
+    LEFT JOIN master_unidadmedicion u ON u.idum = a.idum
+GROUP BY e.idedo, e.clv_edo, e.estado;
+CREATE VIEW vw_totales_rha AS
+SELECT oc.idoc, oc.id_oc, oc.nom_oc, count(DISTINCT a.idtitulo)::integer AS totaltitulos,
+    count(a.idaprovechamiento)::integer AS totalaprovechamientos, count(DISTINCT a.idum)::integer AS totalunidades,
+    count(DISTINCT u.idmedidor)::integer AS totalmedidores
+FROM cat_orgcuenca oc LEFT JOIN master_aprovechamientos a ON a.idoc = oc.idoc
+    LEFT JOIN master_unidadmedicion u ON u.idum = a.idum
+GROUP BY oc.idoc, oc.id_oc, oc.nom_oc;
+
+-- Lecturas con la unidad de medicion que lleva su ilog y el medidor de esa unidad.
+CREATE VIEW vw_lecturas AS
+SELECT l.id_logs, l.fecha, l.lectura, u.idum, u.idmedidor, m.serie_medidor
+FROM master_lecturas l LEFT JOIN master_unidadmedicion u ON u.id_logs = l.id_logs
+    LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor;
+
+-- Lecturas del ilog de la unidad de cada aprovechamiento, con titulo, giro, grupo, uso, cuenca, acuifero y estado.
+CREATE VIEW v_lecturasporaprovechamiento AS
+SELECT l.id_logs AS idlog, l.fecha, l.lectura, u.idum, u.idmedidor, m.serie_medidor, a.idaprovechamiento,
+    a.id_aprovechamiento, a.idtitulo, t.titulo, t.concesionario, a.idgiro, g.giro, a.idgrupo, ge.grupo, a.idtipouso,
+    tu.uso, a.idoc, oc.id_oc, oc.nom_oc, a.idacuifero, c.id_acuifero, c.nom_acui, a.idedo, e.clv_edo, e.estado
+FROM master_lecturas l JOIN master_unidadmedicion u ON u.id_logs = l.id_logs
+    JOIN master_aprovechamientos a ON a.idum = u.idum
+    LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
+    LEFT JOIN master_titulos t ON t.idtitulo = a.idtitulo
+    LEFT JOIN cat_giroindustrial g ON g.id = a.idgiro
+    LEFT JOIN cat_grupoempresas ge ON ge.id = a.idgrupo
+    LEFT JOIN cat_tipouso tu ON tu.id = a.idtipouso
+    LEFT JOIN cat_orgcuenca oc ON oc.idoc = a.idoc
+    LEFT JOIN cat_acuiferos c ON c.idacuifero = a.idacuifero
+    LEFT JOIN cat_estados e ON e.idedo = a.idedo;
+
+-- El ilog que lleva cada unidad de medicion.
+CREATE VIEW v_idlogidum AS
+SELECT id_logs AS idlog, idum FROM master_unidadmedicion WHERE id_logs IS NOT NULL;
+
+-- Lectura faltante ("no lecturas"): el ilog de una unidad de medicion activa (estatus 1) sin lectura en el
+-- ultimo dia completo (ayer) o, en la mensual, en el ultimo mes completo (el mes anterior); DORLEZO no filtra mas.
+CREATE VIEW vw_dorlezo_no_lecturas AS
+SELECT u.id_logs, u.idum, a.id_aprovechamiento, u.idprestadora, current_date - 1 AS fecha,
+    (SELECT max(l.fecha) FROM master_lecturas l WHERE l.id_logs = u.id_logs) AS ultimafecha
+FROM master_unidadmedicion u LEFT JOIN master_aprovechamientos a ON a.idum = u.idum
+WHERE u.estatus = 1 AND u.id_logs IS NOT NULL AND NOT EXISTS (SELECT 1 FROM master_lecturas l
+    WHERE l.id_logs = u.id_logs AND l.fecha >= current_date - 1 AND l.fecha < current_date);
+CREATE VIEW vw_dorlezo_no_lecturas_mensual AS
+SELECT u.id_logs, u.idum, a.id_aprovechamiento, u.idprestadora,
+    extract(year FROM date_trunc('month', current_date) - interval '1 month')::integer AS anio,
+    extract(month FROM date_trunc('month', current_date) - interval '1 month')::integer AS mes,
+    (SELECT max(l.fecha) FROM master_lecturas l WHERE l.id_logs = u.id_logs) AS ultimafecha
+FROM master_unidadmedicion u LEFT JOIN master_aprovechamientos a ON a.idum = u.idum
+WHERE u.estatus = 1 AND u.id_logs IS NOT NULL AND NOT EXISTS (SELECT 1 FROM master_lecturas l WHERE l.id_logs = u.id_logs
+    AND l.fecha >= CAST(date_trunc('month', current_date) - interval '1 month' AS date)
+    AND l.fecha < CAST(date_trunc('month', current_date) AS date));
+
+-- Medidores instalados: los que lleva una unidad de medicion, con la prestadora de la unidad; la forma NMX
+-- (otro modelo sobre la misma vista) suma el aprovechamiento, su titulo, cuenca, direccion local y coordenadas.
+CREATE VIEW v_medidoresinstalados AS
+SELECT m.id_medidor, m.serie_medidor, m.idmarca, m.idmodelo, u.idum, u.id_logs, u.idprestadora, p.nombreprestadora,
+    a.idaprovechamiento, a.id_aprovechamiento, t.titulo, t.concesionario, a.idoc, oc.nom_oc, a.iddl, dl.nom_dl,
+    a.latitud, a.longitud, u.estatus
+FROM master_unidadmedicion u JOIN master_medidores m ON m.id_medidor = u.idmedidor
+    LEFT JOIN cat_prestadorasservicio p ON p.id = u.idprestadora
+    LEFT JOIN master_aprovechamientos a ON a.idum = u.idum
+    LEFT JOIN master_titulos t ON t.idtitulo = a.idtitulo
+    LEFT JOIN cat_orgcuenca oc ON oc.idoc = a.idoc
+    LEFT JOIN cat_dirlocal dl ON dl.iddl = a.iddl;
+
+-- Seguimiento de fallas: cada alarma de mantenimiento (alarmas_mto) con el medidor y la prestadora de la unidad
+-- de su ilog y la direccion local y cuenca de su aprovechamiento. Las listas por fecha toman el dia de fecha_ap.
+CREATE VIEW v_seguimientodefallas AS
+SELECT am.id_evento, am.id_logs, am.fecha_ap, am.tipo, am.id_falla, am.fecha_diag, am.diagnostico, am.fecha_solucion,
+    am.solucion, am.total_eventos, am.fecha_ult_evento, u.idum, u.idmedidor, m.serie_medidor, u.idprestadora,
+    p.nombreprestadora, a.id_aprovechamiento, a.iddl, dl.nom_dl, a.idoc, oc.id_oc, oc.nom_oc
+FROM alarmas_mto am LEFT JOIN master_unidadmedicion u ON u.id_logs = am.id_logs
+    LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
+    LEFT JOIN cat_prestadorasservicio p ON p.id = u.idprestadora
+    LEFT JOIN master_aprovechamientos a ON a.idum = u.idum
+    LEFT JOIN cat_dirlocal dl ON dl.iddl = a.iddl
+    LEFT JOIN cat_orgcuenca oc ON oc.idoc = a.idoc;
+
+-- Padron de medidores: cada unidad de medicion con su medidor, su prestadora, su aprovechamiento, titulo y anexo.
+CREATE VIEW vw_padron_medidores_anexo AS
+SELECT u.idum, m.id_medidor, m.serie_medidor, u.id_logs, u.idprestadora, p.nombreprestadora, a.idaprovechamiento,
+    a.id_aprovechamiento, a.idtitulo, t.titulo, a.idanexo, an.det_anexo, u.estatus
+FROM master_unidadmedicion u JOIN master_medidores m ON m.id_medidor = u.idmedidor
+    LEFT JOIN cat_prestadorasservicio p ON p.id = u.idprestadora
+    LEFT JOIN master_aprovechamientos a ON a.idum = u.idum
+    LEFT JOIN master_titulos t ON t.idtitulo = a.idtitulo
+    LEFT JOIN master_anexos an ON an.idanexo = a.idanexo;
 
 -- Vistas del Area 7

@@ -1,0 +1,12 @@
+using System;
+
+namespace MODELS.ModelosJ
+{
+    public class MJV_V_IntrusionesTituloPrestadora
+    {
+        public int Id { get; set; }
+        public int IdTitulo { get; set; }
+        public int IdPrestadora { get; set; }
+        public DateTime Fecha { get; set; }
+    }
+}
