@@ -31,6 +31,30 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Area 6
 
 -- Area 7
+-- V110 y V188 (con su detalle): sus nombres no dicen que calculan, solo por que se filtran;
+-- son tablas que llena un programa externo.
+CREATE TABLE v110 (u_a varchar, fecha timestamp);
+CREATE TABLE vw_v188 (idprestadora integer, idoc integer, iddl integer);
+CREATE TABLE vw_v188_detalle (idprestadora integer, idoc integer, iddl integer);
+-- PROVISIONAL inicio
+CREATE TABLE cat_prestadorasservicio (id integer PRIMARY KEY, nombreprestadora varchar);
+CREATE TABLE cat_orgcuenca (idoc integer PRIMARY KEY, id_oc integer, nom_oc varchar, cveestado varchar);
+CREATE TABLE master_titulos (idtitulo integer PRIMARY KEY, titulo varchar, concesionario varchar, rfc varchar,
+    idprestadora integer, idsupervisor integer, idvalidador integer, estatus integer);
+CREATE TABLE master_medidores (id_medidor integer PRIMARY KEY, serie_medidor varchar, id_estatus integer,
+    idprestadora integer, idmarca integer, idmodelo integer);
+CREATE TABLE master_ilogs (id_logs integer PRIMARY KEY, estatus varchar);
+CREATE TABLE master_unidadmedicion (idum integer PRIMARY KEY, idmedidor integer, id_logs integer,
+    idprestadora integer, estatus integer);
+CREATE TABLE master_aprovechamientos (idaprovechamiento integer PRIMARY KEY, id_aprovechamiento varchar, idum integer,
+    idtitulo integer, idanexo integer, idprestadora integer, idgiro integer, idgrupo integer, idtipouso integer,
+    idoc integer, iddl integer, idedo integer, idacuifero integer, latitud double precision,
+    longitud double precision, estatus integer);
+CREATE TABLE master_lecturas (id_logs integer, fecha timestamp, lectura numeric, PRIMARY KEY (id_logs, fecha));
+CREATE TABLE master_mantenimiento (idum integer, fecha timestamp, tipoevento integer, idprestadora integer,
+    descripcion varchar, PRIMARY KEY (idum, fecha));
+CREATE TABLE alarmas (id_logs integer, fecha timestamp, tipo varchar, descripcion varchar);
+-- PROVISIONAL fin
 
 -- Vistas del Area 3
 
@@ -41,3 +65,37 @@ CREATE TABLE cat_grupoempresas (id integer PRIMARY KEY, grupo varchar, fechafin 
 -- Vistas del Area 6
 
 -- Vistas del Area 7
+-- Busqueda inteligente: cada lectura con su unidad de medicion activa (la del registrador), su
+-- aprovechamiento activo, titulo, prestadora (la de la unidad), organismo de cuenca y direccion local.
+CREATE VIEW busquedainteligente AS
+SELECT l.id_logs, l.fecha, l.lectura, u.idum, m.serie_medidor, a.id_aprovechamiento, t.titulo, t.concesionario,
+       u.idprestadora, p.nombreprestadora, a.idoc, oc.nom_oc, a.iddl, dl.nom_dl
+FROM master_lecturas l
+LEFT JOIN master_unidadmedicion u ON u.id_logs = l.id_logs AND u.estatus = 1
+LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
+LEFT JOIN master_aprovechamientos a ON a.idum = u.idum AND a.estatus = 1
+LEFT JOIN master_titulos t ON t.idtitulo = a.idtitulo
+LEFT JOIN cat_prestadorasservicio p ON p.id = u.idprestadora
+LEFT JOIN cat_orgcuenca oc ON oc.idoc = a.idoc
+LEFT JOIN cat_dirlocal dl ON dl.iddl = a.iddl;
+-- Cambio de medidor / de tarjeta: el evento de mantenimiento cuya descripcion en cat_eventos dice
+-- "cambio ... medidor" / "cambio ... tarjeta" (como SJ_ReporteCambiodeMedidor, SJ_ReporteCambiodeTarjeta).
+CREATE VIEW reportecambiomedidor AS
+SELECT mt.idum, mt.fecha, mt.tipoevento, e.descripcion AS evento, mt.descripcion, mt.idprestadora,
+       p.nombreprestadora, a.id_aprovechamiento, m.serie_medidor
+FROM master_mantenimiento mt
+JOIN cat_eventos e ON e.id = mt.tipoevento
+LEFT JOIN cat_prestadorasservicio p ON p.id = mt.idprestadora
+LEFT JOIN master_unidadmedicion u ON u.idum = mt.idum
+LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
+LEFT JOIN master_aprovechamientos a ON a.idum = mt.idum AND a.estatus = 1
+WHERE e.descripcion ILIKE '%cambio%medidor%';
+CREATE VIEW reportecambiotarjeta AS
+SELECT mt.idum, mt.fecha, mt.tipoevento, e.descripcion AS evento, mt.descripcion, mt.idprestadora,
+       p.nombreprestadora, a.id_aprovechamiento, u.id_logs
+FROM master_mantenimiento mt
+JOIN cat_eventos e ON e.id = mt.tipoevento
+LEFT JOIN cat_prestadorasservicio p ON p.id = mt.idprestadora
+LEFT JOIN master_unidadmedicion u ON u.idum = mt.idum
+LEFT JOIN master_aprovechamientos a ON a.idum = mt.idum AND a.estatus = 1
+WHERE e.descripcion ILIKE '%cambio%tarjeta%';
