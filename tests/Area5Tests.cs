@@ -9,13 +9,13 @@ namespace Tests
 {
     public class Area5Tests : PruebaBD
     {
-        // Stand-ins of Area 4 (meter, unit, general data); the integrator switches this to the real services.
+        // A meter with its unit, logger, title and water-use point, put in through the Area 3 and 4 services.
         static void Unidad(int idum, string serie, int idLogs)
         {
-            AccesoDatos.Ejecutar("INSERT INTO master_medidores (id_medidor, serie_medidor) VALUES (@p0, @p1);"
-                + " INSERT INTO master_unidadmedicion (idum, idmedidor, id_logs, estatus) VALUES (@p0, @p0, @p2, 1);"
-                + " INSERT INTO vw_datosgenerales (idum, idmedidor, serie_medidor, id_logs, titulo, estatus) VALUES (@p0, @p0, @p1, @p2, 'T-' || @p1, 1)",
-                idum, serie, idLogs);
+            new SJ_Master_Medidores().agregar(new MJ_Master_Medidores { ID_Medidor = idum, Serie_Medidor = serie });
+            new SJ_Master_UnidadMedicion().agregar(new MJ_Master_UnidadMedicion { IdUM = idum, IdMedidor = idum, Id_Logs = idLogs, Estatus = 1 });
+            new SJ_Master_Titulos().agregar(new MJ_Master_Titilos { IdTitulo = idum, Titulo = "T-" + serie });
+            new SJ_Master_Aprovechamientos().agregar(new MJ_Master_Aprovechamientos { IdAprovechamiento = idum, IdUM = idum, IdTitulo = idum, Estatus = 1 });
         }
 
         static DateTime Hora(int dia, int hora) { return Dia(dia).AddHours(hora); }
