@@ -10,21 +10,23 @@ namespace Tests
 {
     public class Area6Tests : PruebaBD
     {
-        // Stand-ins for the rows of Areas 2-5 (plain SQL until their services are merged).
-        static void Sql(string sql, params object[] v) { AccesoDatos.Ejecutar(sql, v); }
-        static void Prestadora(int id, string nombre) { Sql("INSERT INTO cat_prestadorasservicio VALUES (@p0, @p1)", id, nombre); }
-        static void OrgCuenca(int idoc, int id_oc, string nom) { Sql("INSERT INTO cat_orgcuenca (idoc, id_oc, nom_oc) VALUES (@p0, @p1, @p2)", idoc, id_oc, nom); }
-        static void TipoUso(int id, string uso) { Sql("INSERT INTO cat_tipouso VALUES (@p0, @p1)", id, uso); }
-        static void Titulo(int id, string titulo) { Sql("INSERT INTO master_titulos (idtitulo, titulo) VALUES (@p0, @p1)", id, titulo); }
-        static void Anexo(int id, int titulo, string det) { Sql("INSERT INTO master_anexos (idanexo, idtitulo, det_anexo) VALUES (@p0, @p1, @p2)", id, titulo, det); }
-        static void Medidor(int id, string serie) { Sql("INSERT INTO master_medidores (id_medidor, serie_medidor) VALUES (@p0, @p1)", id, serie); }
-        static void Unidad(int idum, int medidor, int logs, int prest, int estatus) { Sql("INSERT INTO master_unidadmedicion VALUES (@p0, @p1, @p2, @p3, @p4)", idum, medidor, logs, prest, estatus); }
+        // Rows of Areas 2-5, put in through their services.
+        static void Prestadora(int id, string nombre) { new SJ_Cat_PrestadorasServicio().agregar(new MJ_Cat_PrestadorasServicio { Id = id, NombrePrestadora = nombre }); }
+        static void OrgCuenca(int idoc, int id_oc, string nom) { new SJ_Cat_OrgCuenca().agregar(new MJ_Cat_OrgCuenca { IdOc = idoc, Id_Oc = id_oc, Nom_Oc = nom }); }
+        static void TipoUso(int id, string uso) { new SJ_Cat_TipoUso().agregar(new MJ_Cat_TipoUso { Id = id, Uso = uso }); }
+        static void Titulo(int id, string titulo) { new SJ_Master_Titulos().agregar(new MJ_Master_Titilos { IdTitulo = id, Titulo = titulo }); }
+        static void Anexo(int id, int titulo, string det) { new SJ_Master_Anexos().agregar(new MJ_Master_Anexos { IdAnexo = id, IdTitulo = titulo, Det_Anexo = det }); }
+        static void Medidor(int id, string serie) { new SJ_Master_Medidores().agregar(new MJ_Master_Medidores { ID_Medidor = id, Serie_Medidor = serie }); }
+        static void Unidad(int idum, int medidor, int logs, int prest, int estatus)
+        {
+            new SJ_Master_UnidadMedicion().agregar(new MJ_Master_UnidadMedicion { IdUM = idum, IdMedidor = medidor, Id_Logs = logs, IdPrestadora = prest, Estatus = estatus });
+        }
         static void Aprovechamiento(int id, int idum, int titulo, int? anexo, int g, int oc, int dl, int edo, int acu, int estatus)
         {
-            Sql("INSERT INTO master_aprovechamientos (idaprovechamiento, id_aprovechamiento, idum, idtitulo, idanexo, idgiro, idgrupo, idtipouso, idoc, iddl, idedo, idacuifero, estatus)"
-                + " VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p5, @p5, @p6, @p7, @p8, @p9, @p10)", id, "AP-" + id, idum, titulo, anexo, g, oc, dl, edo, acu, estatus);
+            new SJ_Master_Aprovechamientos().agregar(new MJ_Master_Aprovechamientos { IdAprovechamiento = id, Id_Aprovechamiento = "AP-" + id, IdUM = idum,
+                IdTitulo = titulo, IdAnexo = anexo, IdGiro = g, IdGrupo = g, IdTipoUso = g, IdOc = oc, IdDl = dl, IdEdo = edo, IdAcuifero = acu, Estatus = estatus });
         }
-        static void Lectura(int logs, DateTime fecha, decimal lectura) { Sql("INSERT INTO master_lecturas VALUES (@p0, @p1, @p2)", logs, fecha, lectura); }
+        static void Lectura(int logs, DateTime fecha, decimal lectura) { new SJ_Master_Lecturas().agregar(new MJ_Master_Lecturas { Id_Logs = logs, Fecha = fecha, Lectura = lectura }); }
 
         // Points 1, 2 (title 1) in state 1, agency 1; point 3 (title 2, inactive with its unit) in state 2, agency 2.
         static void Datos()
