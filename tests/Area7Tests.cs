@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using DAO.DAOJ;
 using DAO.StandardServices.ParaBaseDeDatos;
 using MODELS.ModelosJ;
 using SERVICES.ServicesJ;
@@ -10,43 +9,45 @@ namespace Tests
 {
     public class Area7Tests : PruebaBD
     {
-        // Rows of the areas 2-5 stand-ins, in plain SQL (to be put in through their services when merging).
+        // Plain SQL only for the tables that an outside program fills (v110, vw_v188, vw_v188_detalle).
         static void Sql(string sql, params object[] v) { AccesoDatos.Ejecutar(sql, v); }
 
         static void Unidad(int idum, int logs, int prestadora, int estatus = 1)
         {
-            Sql("INSERT INTO cat_prestadorasservicio VALUES (@p0, 'P' || @p0) ON CONFLICT DO NOTHING", prestadora);
-            Sql("INSERT INTO master_medidores (id_medidor, serie_medidor) VALUES (@p0, 'S' || @p0)", idum);
-            Sql("INSERT INTO master_unidadmedicion VALUES (@p0, @p0, @p1, @p2, @p3)", idum, logs, prestadora, estatus);
+            var ps = new SJ_Cat_PrestadorasServicio();
+            if (ps.obtenerPorId(prestadora) == null) ps.agregar(new MJ_Cat_PrestadorasServicio { Id = prestadora, NombrePrestadora = "P" + prestadora });
+            new SJ_Master_Medidores().agregar(new MJ_Master_Medidores { ID_Medidor = idum, Serie_Medidor = "S" + idum });
+            new SJ_Master_UnidadMedicion().agregar(new MJ_Master_UnidadMedicion { IdUM = idum, IdMedidor = idum, Id_Logs = logs, IdPrestadora = prestadora, Estatus = estatus });
         }
 
         static void Punto(int idum, string concesionario, int idoc, int iddl)
         {
-            Sql("INSERT INTO master_titulos (idtitulo, titulo, concesionario, estatus) VALUES (@p0, 'T' || @p0, @p1, 1)", idum, concesionario);
-            Sql("INSERT INTO cat_orgcuenca (idoc, nom_oc) VALUES (@p0, 'OC' || @p0) ON CONFLICT DO NOTHING", idoc);
-            Sql("INSERT INTO master_aprovechamientos (idaprovechamiento, id_aprovechamiento, idum, idtitulo, idoc, iddl, estatus) "
-                + "VALUES (@p0, 'A' || @p0, @p0, @p0, @p1, @p2, 1)", idum, idoc, iddl);
+            new SJ_Master_Titulos().agregar(new MJ_Master_Titilos { IdTitulo = idum, Titulo = "T" + idum, Concesionario = concesionario, Estatus = 1 });
+            var oc = new SJ_Cat_OrgCuenca();
+            if (oc.obtenerPorIdOc(idoc) == null) oc.agregar(new MJ_Cat_OrgCuenca { IdOc = idoc, Nom_Oc = "OC" + idoc });
+            new SJ_Master_Aprovechamientos().agregar(new MJ_Master_Aprovechamientos { IdAprovechamiento = idum, Id_Aprovechamiento = "A" + idum, IdUM = idum,
+                IdTitulo = idum, IdOc = idoc, IdDl = iddl, Estatus = 1 });
         }
 
-        static void Lectura(int logs, DateTime fecha, decimal lectura) { Sql("INSERT INTO master_lecturas VALUES (@p0, @p1, @p2)", logs, fecha, lectura); }
+        static void Lectura(int logs, DateTime fecha, decimal lectura) { new SJ_Master_Lecturas().agregar(new MJ_Master_Lecturas { Id_Logs = logs, Fecha = fecha, Lectura = lectura }); }
 
         static void Alarmas(int logs, DateTime fecha, int cuantas)
         {
-            for (int i = 0; i < cuantas; i++) Sql("INSERT INTO alarmas VALUES (@p0, @p1, 'A', 'alarma')", logs, fecha.AddHours(i));
+            for (int i = 0; i < cuantas; i++) new SJ_Alarmas().agregar(new MJ_Alarmas { ID_LOGS = logs, Fecha = fecha.AddHours(i), Tipo = "A", Descripcion = "alarma" });
         }
 
         static void Mantenimiento(int idum, DateTime fecha, int evento, int prestadora)
         {
-            Sql("INSERT INTO master_mantenimiento VALUES (@p0, @p1, @p2, @p3, 'mto')", idum, fecha, evento, prestadora);
+            new SJ_Master_Mantenimiento().agregar(new MJ_Master_Mantenimiento { IdUM = idum, Fecha = fecha, TipoEvento = evento, IdPrestadora = prestadora, Descripcion = "mto" });
         }
 
         static string Clave<T>(System.Collections.Generic.IEnumerable<T> l, Func<T, object> f) { return string.Join(",", l.Select(f)); }
 
         // Events 1 meter change, 2 card change, 3 other; each on unit 1 (provider 1) on Jan 4, 5, 10 23:00 and 11,
-        // and on unit 2 (provider 2) on Jan 6. SJ_Cat_Eventos is internal, so its DAO puts the catalogue in.
+        // and on unit 2 (provider 2) on Jan 6.
         static void Cambios(int evento)
         {
-            var ev = new DAOJ_Cat_Eventos();
+            var ev = new SJ_Cat_Eventos();
             ev.agregar(new MJ_Cat_Eventos { Id = 1, Tipo_evento = 1, Descripcion = "Cambio de medidor" });
             ev.agregar(new MJ_Cat_Eventos { Id = 2, Tipo_evento = 1, Descripcion = "Cambio de tarjeta" });
             ev.agregar(new MJ_Cat_Eventos { Id = 3, Tipo_evento = 1, Descripcion = "Limpieza" });
