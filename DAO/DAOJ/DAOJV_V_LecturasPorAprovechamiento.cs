@@ -46,7 +46,7 @@ namespace DAO.DAOJ
 
         public MJV_V_LecturasPorAprovechamiento obtenerPorIdMedidorFecha(int idMedidor, DateTime fecha) { return AccesoDatos.Obtener<MJV_V_LecturasPorAprovechamiento>(Select + " WHERE idmedidor = @p0 AND CAST(fecha AS date) = CAST(@p1 AS date) ORDER BY idlog, fecha", idMedidor, fecha); }
 
-        public MJV_V_LecturasPorAprovechamiento obtenerPorIdLogYFecha(int idLog, DateTime fecha) { return AccesoDatos.Obtener<MJV_V_LecturasPorAprovechamiento>(Select + " WHERE idlog = @p0 AND CAST(fecha AS date) = CAST(@p1 AS date) ORDER BY idlog, fecha", idLog, fecha); }
+        public MJV_V_LecturasPorAprovechamiento obtenerPorIdLogYFecha(int idLog, DateTime fecha) { return obtenerPorIdLogFecha(idLog, fecha); }
 
         public List<MJV_V_LecturasPorAprovechamiento> listaPorIdTituloEntreFechas(int idTitulo, DateTime fechaIni, DateTime fechaFin) { return AccesoDatos.Lista<MJV_V_LecturasPorAprovechamiento>(Select + " WHERE idtitulo = @p0 AND CAST(fecha AS date) BETWEEN CAST(@p1 AS date) AND CAST(@p2 AS date) ORDER BY idlog, fecha", idTitulo, fechaIni, fechaFin); }
     }
