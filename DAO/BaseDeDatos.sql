@@ -220,10 +220,10 @@ FROM cat_orgcuenca oc LEFT JOIN master_aprovechamientos a ON a.idoc = oc.idoc
     LEFT JOIN master_unidadmedicion u ON u.idum = a.idum
 GROUP BY oc.idoc, oc.id_oc, oc.nom_oc;
 
--- Lecturas con la unidad de medicion que lleva su ilog y el medidor de esa unidad.
+-- Lecturas con la unidad de medicion que lleva su ilog (no la sustituida en un cambio de medidor) y su medidor.
 CREATE VIEW vw_lecturas AS
 SELECT l.id_logs, l.fecha, l.lectura, u.idum, u.idmedidor, m.serie_medidor
-FROM master_lecturas l LEFT JOIN master_unidadmedicion u ON u.id_logs = l.id_logs
+FROM master_lecturas l LEFT JOIN master_unidadmedicion u ON u.id_logs = l.id_logs AND u.sustitucion IS NULL
     LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor;
 
 -- Lecturas del ilog de la unidad de cada aprovechamiento, con titulo, giro, grupo, uso, cuenca, acuifero y estado.
@@ -242,9 +242,9 @@ FROM master_lecturas l JOIN master_unidadmedicion u ON u.id_logs = l.id_logs
     LEFT JOIN cat_acuiferos c ON c.idacuifero = a.idacuifero
     LEFT JOIN cat_estados e ON e.idedo = a.idedo;
 
--- El ilog que lleva cada unidad de medicion.
+-- El ilog que lleva cada unidad de medicion no sustituida.
 CREATE VIEW v_idlogidum AS
-SELECT id_logs AS idlog, idum FROM master_unidadmedicion WHERE id_logs IS NOT NULL;
+SELECT id_logs AS idlog, idum FROM master_unidadmedicion WHERE id_logs IS NOT NULL AND sustitucion IS NULL;
 
 -- Lectura faltante ("no lecturas"): el ilog de una unidad de medicion activa (estatus 1) sin lectura en el
 -- ultimo dia completo (ayer) o, en la mensual, en el ultimo mes completo (el mes anterior); DORLEZO no filtra mas.
@@ -278,12 +278,13 @@ FROM master_unidadmedicion u JOIN master_medidores m ON m.id_medidor = u.idmedid
     LEFT JOIN cat_dirlocal dl ON dl.iddl = a.iddl;
 
 -- Seguimiento de fallas: cada alarma de mantenimiento (alarmas_mto) con el medidor y la prestadora de la unidad
--- de su ilog y la direccion local y cuenca de su aprovechamiento. Las listas por fecha toman el dia de fecha_ap.
+-- de su ilog (no la sustituida) y la direccion local y cuenca de su aprovechamiento. Las listas por fecha toman
+-- el dia de fecha_ap.
 CREATE VIEW v_seguimientodefallas AS
 SELECT am.id_evento, am.id_logs, am.fecha_ap, am.tipo, am.id_falla, am.fecha_diag, am.diagnostico, am.fecha_solucion,
     am.solucion, am.total_eventos, am.fecha_ult_evento, u.idum, u.idmedidor, m.serie_medidor, u.idprestadora,
     p.nombreprestadora, a.id_aprovechamiento, a.iddl, dl.nom_dl, a.idoc, oc.id_oc, oc.nom_oc
-FROM alarmas_mto am LEFT JOIN master_unidadmedicion u ON u.id_logs = am.id_logs
+FROM alarmas_mto am LEFT JOIN master_unidadmedicion u ON u.id_logs = am.id_logs AND u.sustitucion IS NULL
     LEFT JOIN master_medidores m ON m.id_medidor = u.idmedidor
     LEFT JOIN cat_prestadorasservicio p ON p.id = u.idprestadora
     LEFT JOIN master_aprovechamientos a ON a.idum = u.idum

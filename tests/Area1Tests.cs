@@ -64,6 +64,7 @@ namespace Tests
             Assert.Equal(3, s.listaPorIdEvento(2).Single().Total_Eventos);
             s.actualizar(new MJ_Alarmas_Mto { Id_evento = 1, Id_Logs = 10, Fecha_Ap = Dia(1), Tipo = 'A', Diagnostico = "sensor", Fecha_Solucion = Dia(4) });
             Assert.Equal("sensor", s.obtenerPorIdEvento(1).Diagnostico);
+            s.agregar(new MJ_Alarmas_Mto { Id_evento = 3, Id_Logs = 12, Fecha_Ap = Dia(3) });
             s.eliminarPorIdEvento(2);
             Assert.Equal(new[] { 1 }, s.lista().Select(a => a.Id_evento));
         }
@@ -130,6 +131,7 @@ namespace Tests
             var g = new SJ_Cat_GiroIndustrial();
             g.agregar(new MJ_Cat_GiroIndustrial { Id = 1, Giro = "Textil" });
             g.agregar(new MJ_Cat_GiroIndustrial { Id = 2, Giro = "Minero" });
+            g.agregar(new MJ_Cat_GiroIndustrial { Id = 3, Giro = "Mineria" });
             g.actualizar(new MJ_Cat_GiroIndustrial { Id = 2, Giro = "Mineria" });
             g.actualizarFechaFin(new MJ_Cat_GiroIndustrial { Id = 1, FechaFin = Dia(5) });
             Assert.Equal(2, g.obtenerPorGiro("Mineria").Id);
@@ -141,13 +143,14 @@ namespace Tests
             var e = new SJ_Cat_GrupoEmpresas();
             e.agregar(new MJ_Cat_GrupoEmpresa { Id = 1, Grupo = "Norte" });
             e.agregar(new MJ_Cat_GrupoEmpresa { Id = 2, Grupo = "Sur" });
+            e.agregar(new MJ_Cat_GrupoEmpresa { Id = 3, Grupo = "Sureste" });
             e.actualizar(new MJ_Cat_GrupoEmpresa { Id = 2, Grupo = "Sureste" });
             e.actualizarFechaFin(new MJ_Cat_GrupoEmpresa { Id = 2, FechaFin = Dia(6) });
             Assert.Equal(2, e.obtenerPorEmpresas("Sureste").Id);
             Assert.Equal("Sureste", e.listaFechaFinNoNula().Single().Grupo);
             Assert.Single(e.listaPorId(1));
             e.eliminarPorId(2);
-            Assert.Equal(new[] { 1 }, e.lista().Select(x => x.Id));
+            Assert.Equal(new[] { 1, 3 }, e.lista().Select(x => x.Id));
         }
 
         [Fact]

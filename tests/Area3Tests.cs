@@ -21,7 +21,7 @@ namespace Tests
             var s = new SJ_Master_Titulos();
             Assert.Equal(0, s.ObtenerMaximoMasterTitulos());
             s.agregar(new MT { IdTitulo = 1, Titulo = "T1", RFC = "R1", Concesionario = "C1", IdPrestadora = 5, Estatus = 1 });
-            s.agregar(new MT { IdTitulo = 2, Titulo = "T2", TituloValidacion = "V2", Determinante = "D2", RFC = "R1", Concesionario = "C1", IdPrestadora = 5, Estatus = 1 });
+            s.agregar(new MT { IdTitulo = 2, Titulo = "T2", TituloValidacion = "V2", Determinante = "D2", RFC = "R1", Concesionario = "C1 SA", IdPrestadora = 5, Estatus = 1 });
             s.agregar(new MT { IdTitulo = 3, Titulo = "T3", RFC = "R2", Concesionario = "C2", IdPrestadora = 6, Estatus = 0 });
             Assert.Equal(new[] { 1, 2, 3 }, T(s.lista()));
             Assert.Equal(3, s.ObtenerMaximoMasterTitulos());

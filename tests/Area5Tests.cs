@@ -112,11 +112,13 @@ namespace Tests
             s.agregar(Mto(2, Hora(10, 11), 6, 8));
             s.agregar(Mto(3, Hora(10, 12), 7, 4));
             s.agregar(Mto(3, Hora(11, 12), 5, 4));
-            Assert.Equal(new[] { 1, 2 }, s.listaPorCambiodeTarjetayFechaMantenimiento(5, 6, Dia(10)).Select(m => m.IdUM));
+            s.agregar(Mto(3, Hora(10, 13), 6));
+            new SJ_Master_Aprovechamientos().agregar(new MJ_Master_Aprovechamientos { IdAprovechamiento = 5, IdUM = 2, IdTitulo = 2, Estatus = 1 });
+            Assert.Equal(new[] { 1, 2, 3 }, s.listaPorCambiodeTarjetayFechaMantenimiento(5, 6, Dia(10)).Select(m => m.IdUM));
             Assert.Equal(new[] { 1 }, s.listaPorCambiodeTarjetayFechaMantenimientoIdPrestadora(5, 6, Dia(10), 4).Select(m => m.IdUM));
             var dg = s.listaPorCambiodeTarjetayFechaMantenimientoDatosGenerales(5, 6, Dia(10));
-            Assert.Equal(new[] { "MED-A", "MED-B" }, dg.Select(d => d.Serie_Medidor));
-            Assert.Equal(new int?[] { 10, 20 }, dg.Select(d => d.Id_Logs));
+            Assert.Equal(new[] { "MED-A", "MED-B", null }, dg.Select(d => d.Serie_Medidor));
+            Assert.Equal(new int?[] { 10, 20, null }, dg.Select(d => d.Id_Logs));
             Assert.Equal("T-MED-B", dg[1].Titulo);
             Assert.Equal(6, dg[1].TipoEvento);
             Assert.Equal(8, dg[1].IdPrestadora);

@@ -54,6 +54,14 @@ namespace Tests
             Lectura(102, Dia(5), 7m); Lectura(103, Dia(1, 2), 3m);
         }
 
+        // A meter change: unit 4 takes meter 4 (S-150) and logger 102; unit 2 goes to status 0 naming unit 4.
+        static void CambioDeMedidor()
+        {
+            Medidor(4, "S-150"); Unidad(4, 4, 102, 2, 1);
+            new SJ_Master_UnidadMedicion().actualizar(new MJ_Master_UnidadMedicion { IdUM = 2, IdMedidor = 2, Id_Logs = 102, IdPrestadora = 2, Estatus = 0, Sustitucion = 4 });
+            new SJ_Master_Aprovechamientos().actualizarAprovechamientoCambioMedidor(2, 4);
+        }
+
         // The four totals of a row of the totals views, as "titulos aprovechamientos unidades medidores".
         static string T(object t) { return string.Join(" ", new[] { "TotalTitulos", "TotalAprovechamientos", "TotalUnidades", "TotalMedidores" }.Select(p => t.GetType().GetProperty(p).GetValue(t))); }
         static int[] Logs(List<MJV_V_SeguimientoDeFallas> l) { return l.Select(f => f.Id_Logs).ToArray(); }
@@ -124,10 +132,10 @@ namespace Tests
         [Fact]
         public void Lecturas()
         {
-            Datos();
+            Datos(); CambioDeMedidor();
             var s = new SJV_VW_LECTURAS();
             Assert.Equal(new[] { 10.5m, 12m }, s.listaPorId_Logs(101).Select(l => l.Lectura));
-            Assert.Equal("S-100", s.obtenerPorId_Logs(102).Serie_Medidor);
+            Assert.Equal("S-150", s.obtenerPorId_Logs(102).Serie_Medidor);
             Assert.Equal(new[] { 101, 102 }, s.listaPorId_Logs(2, 3).Select(l => l.Id_Logs));
             Assert.Equal(4, s.lista().Count);
         }
@@ -172,9 +180,9 @@ namespace Tests
         [Fact]
         public void IdlogIdum()
         {
-            Datos();
+            Datos(); CambioDeMedidor();
             var s = new SJV_VW_IdlogIdum();
-            Assert.Equal(2, s.obtenerPorIdLog(102).IdUM);
+            Assert.Equal(4, s.obtenerPorIdLog(102).IdUM);
             Assert.Equal(101, s.obtenerPorIdum(1).IdLog);
             Assert.Null(s.obtenerPorIdLog(999));
         }
@@ -232,7 +240,7 @@ namespace Tests
         [Fact]
         public void SeguimientoDeFallas()
         {
-            Datos();
+            Datos(); CambioDeMedidor();
             foreach (var e in new[] { (1, 101, 5), (2, 102, 5), (3, 103, 5), (4, 101, 9) })
                 new SJ_Alarmas_Mto().agregar(new MJ_Alarmas_Mto { Id_evento = e.Item1, Id_Logs = e.Item2, Fecha_Ap = Dia(e.Item3), Tipo = 'F' });
             var s = new SJV_V_SeguimeintoDeFallas();
@@ -246,7 +254,7 @@ namespace Tests
             Assert.Equal(new[] { 1, 4 }, s.listaPorid_Logs(101).Select(f => f.Id_Evento));
             Assert.Equal(new[] { 4, 2 }, s.listaPorid_Logs(2, 3).Select(f => f.Id_Evento));
             var r = s.obtenerPorid_Logs(102);
-            Assert.Equal("Alfa S-100 DL Dos Lerma", string.Join(" ", r.NombrePrestadora, r.Serie_Medidor, r.Nom_Dl, r.Nom_Oc));
+            Assert.Equal("Alfa S-150 DL Dos Lerma", string.Join(" ", r.NombrePrestadora, r.Serie_Medidor, r.Nom_Dl, r.Nom_Oc));
             Assert.Equal(4, s.lista().Count);
         }
 

@@ -121,6 +121,8 @@ namespace Tests
             var p = s.listaXPrestadora("2024-01-05", 30, 20, 10, 2).Single();
             Assert.Equal(20m, p.Volumen);
             Assert.Equal(12, p.Id_Logs);
+            // Jan 6 has one reading: its volume counts from the last reading of Jan 5 (120).
+            Assert.Equal(880m, s.listaXPrestadora("2024-01-06", 900, 890, 10, 2).Single().Volumen);
         }
 
         [Fact]

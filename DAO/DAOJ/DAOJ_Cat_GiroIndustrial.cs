@@ -26,6 +26,6 @@ namespace DAO.DAOJ
 
         public MJ_Cat_GiroIndustrial obtenerPorId(int id) { return AccesoDatos.Obtener<MJ_Cat_GiroIndustrial>(Select + " WHERE id = @p0", id); }
 
-        public MJ_Cat_GiroIndustrial obtenerPorGiro(string giro) { return AccesoDatos.Obtener<MJ_Cat_GiroIndustrial>(Select + " WHERE giro = @p0", giro); }
+        public MJ_Cat_GiroIndustrial obtenerPorGiro(string giro) { return AccesoDatos.Obtener<MJ_Cat_GiroIndustrial>(Select + " WHERE giro = @p0 ORDER BY id", giro); }
     }
 }

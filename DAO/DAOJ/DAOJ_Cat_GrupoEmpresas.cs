@@ -26,6 +26,6 @@ namespace DAO.DAOJ
 
         public MJ_Cat_GrupoEmpresa obtenerPorId(int id) { return AccesoDatos.Obtener<MJ_Cat_GrupoEmpresa>(Select + " WHERE id = @p0", id); }
 
-        public MJ_Cat_GrupoEmpresa obtenerPorEmpresas(string grupo) { return AccesoDatos.Obtener<MJ_Cat_GrupoEmpresa>(Select + " WHERE grupo = @p0", grupo); }
+        public MJ_Cat_GrupoEmpresa obtenerPorEmpresas(string grupo) { return AccesoDatos.Obtener<MJ_Cat_GrupoEmpresa>(Select + " WHERE grupo = @p0 ORDER BY id", grupo); }
     }
 }

@@ -33,8 +33,8 @@ namespace DAO.DAOJ
 
         public List<MJ_Master_Titilos> listaIdPrestadoraNulo() { return AccesoDatos.Lista<MJ_Master_Titilos>(Select + " WHERE idprestadora IS NULL ORDER BY idtitulo"); }
 
-        /// <summary>Each RFC once, with its concesionario.</summary>
-        public List<MJ_Master_Titilos> listaRFC() { return AccesoDatos.Lista<MJ_Master_Titilos>("SELECT DISTINCT rfc, concesionario FROM master_titulos WHERE rfc IS NOT NULL ORDER BY rfc, concesionario"); }
+        /// <summary>Each RFC once, with the concesionario of its first title.</summary>
+        public List<MJ_Master_Titilos> listaRFC() { return AccesoDatos.Lista<MJ_Master_Titilos>("SELECT DISTINCT ON (rfc) rfc, concesionario FROM master_titulos WHERE rfc IS NOT NULL ORDER BY rfc, idtitulo"); }
 
         /// <summary>Titles that can take water-use points: those in alta (Estatus 1) of the provider; a null idTitulo means any title.</summary>
         public List<MJ_Master_Titilos> listaTitulosparaAprovechamientosPorIdPrestadoraYIdTitulo(int idPrestadora, int? idTitulo) { return AccesoDatos.Lista<MJ_Master_Titilos>(Select + " WHERE idprestadora = @p0 AND idtitulo = COALESCE(@p1, idtitulo) AND estatus = 1 ORDER BY idtitulo", idPrestadora, idTitulo); }

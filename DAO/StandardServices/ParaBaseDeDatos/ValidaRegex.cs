@@ -7,7 +7,7 @@ namespace DAO.StandardServices.ParaBaseDeDatos
 {
     /// <summary>
     /// Collects one check per value; validacion throws one exception that names every failed
-    /// check. A null value passes.
+    /// check. A null value, or an unset char, passes.
     /// </summary>
     public class ValidaRegex
     {
@@ -52,7 +52,7 @@ namespace DAO.StandardServices.ParaBaseDeDatos
 
         public void letrasYNumeros(char valor)
         {
-            letrasYNumeros(valor.ToString());
+            letrasYNumeros(valor == default(char) ? null : valor.ToString());
         }
 
         public void validacion()
