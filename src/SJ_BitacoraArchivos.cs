@@ -4,8 +4,8 @@ using DAO.StandardServices.ParaBaseDeDatos;
 namespace SERVICES.ServicesJ
 {
     /// <summary>
-    /// Write methods check that the record's existence fits the operation and that required fields
-    /// are set; field-level regex checks run only for name lookups.
+    /// Write methods check that the record's existence fits the operation, that required fields
+    /// are set and that the fields pass the regex checks.
     /// </summary>
     public class SJ_BitacoraArchivos:ISJ_BitacoraArchivos
     {
@@ -19,6 +19,8 @@ namespace SERVICES.ServicesJ
                 // silently.
                 if(mj_bitacoraarchivos.Nombrearchivo != null && mj_bitacoraarchivos.Fechaarchivo != null && mj_bitacoraarchivos.Origen != null)
                 {
+                    mj_BitacoraArchivosRegex(mj_bitacoraarchivos);
+
                     new DAO.DAOJ.DAOJ_BitacoraArchivos().actualizar(mj_bitacoraarchivos);
                 }
             }
@@ -31,6 +33,8 @@ namespace SERVICES.ServicesJ
             {
                 if (mj_bitacoraarchivos.Nombrearchivo != null && mj_bitacoraarchivos.Fechaarchivo != null && mj_bitacoraarchivos.Origen != null)
                 {
+                    mj_BitacoraArchivosRegex(mj_bitacoraarchivos);
+
                     new DAO.DAOJ.DAOJ_BitacoraArchivos().agregar(mj_bitacoraarchivos);
                 }
             }
@@ -76,10 +80,6 @@ namespace SERVICES.ServicesJ
             return new DAO.DAOJ.DAOJ_BitacoraArchivos().obtenerPorNombreArchivo(NombreArchivo);
         }
 
-        /// <summary>
-        /// Builds the field checks but never calls validacion, and neither add nor update calls
-        /// this method.
-        /// </summary>
         private void mj_BitacoraArchivosRegex(MODELS.ModelosJ.MJ_BitacoraArchivos mj_bitacoraarchivos)
         {
             ValidaRegex validaRegex = new ValidaRegex();
@@ -89,6 +89,8 @@ namespace SERVICES.ServicesJ
             validaRegex.generalSQLInjection(mj_bitacoraarchivos.Origen);
             validaRegex.generalSQLInjection(mj_bitacoraarchivos.Resultadoproceso);
             validaRegex.fecha(mj_bitacoraarchivos.Fechaproceso);
+
+            validaRegex.validacion();
         }
         private void nombreArchivoRegex(string nombreArchivo)
         {

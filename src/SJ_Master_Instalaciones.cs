@@ -68,14 +68,10 @@ namespace SERVICES.ServicesJ
             return daoj_master_instalaciones.listaNosValidadasSinSupervisor(estatus);
         }
 
-        /// <summary>
-        /// This calls the DAO's listaNosValidadasSinSupervisor with the same estatus, so its result
-        /// matches that method.
-        /// </summary>
         public List<MJ_MASTER_INSTALACIONES> listaInstalacionesNoValidadas(int estatus)
         {
             DAOJ_Master_Instalaciones daoj_master_instalaciones = new DAOJ_Master_Instalaciones();
-            return daoj_master_instalaciones.listaNosValidadasSinSupervisor(estatus);
+            return daoj_master_instalaciones.listaInstalacionesNoValidadas(estatus);
         }
 
         public List<MJ_MASTER_INSTALACIONES> listaporIdPrestadora(int idPrestadora)

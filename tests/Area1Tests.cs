@@ -50,6 +50,8 @@ namespace Tests
             Assert.Single(s.listaPorNombreArchivo("b.csv"));
             s.actualizar(new MJ_BitacoraArchivos { Nombrearchivo = "b.csv", Fechaarchivo = Dia(2), Origen = "ftp", Resultadoproceso = "ok", Fechaproceso = Dia(5) });
             Assert.Equal("ok", s.obtenerPorNombreArchivo("b.csv").Resultadoproceso);
+            Assert.Throws<ArgumentException>(() => s.actualizar(new MJ_BitacoraArchivos { Nombrearchivo = "b.csv", Fechaarchivo = Dia(2), Origen = "ftp", Resultadoproceso = "no se pudo leer la fila 'total'" }));
+            Assert.Equal("ok", s.obtenerPorNombreArchivo("b.csv").Resultadoproceso);
             s.eliminarPorNombreArchivo("a.csv");
             Assert.Null(s.obtenerPorNombreArchivo("a.csv"));
         }

@@ -209,6 +209,7 @@ namespace Tests
             Ids(s.listaNoValidadaPorUVA(), 1);
             Ids(s.listaInstalacionesNoValidadasPorSupervisor(1), 1);
             Ids(s.listaNosValidadasSinSupervisor(0), 2);
+            Ids(s.listaInstalacionesNoValidadas(1), 1);
             Ids(s.listaporIdPrestadora(1), 1, 2);
             s.actualizaridUVA(new MJ_MASTER_INSTALACIONES { Id = 2, IdUVA = 1 });
             Ids(s.listaInstalacionesNoValidadaPorIdUVA(1), 1, 2);

@@ -28,6 +28,9 @@ namespace DAO.DAOJ
         /// <summary>The caller's status, with no supervisor assigned.</summary>
         public List<MJ_MASTER_INSTALACIONES> listaNosValidadasSinSupervisor(int estatus) { return AccesoDatos.Lista<MJ_MASTER_INSTALACIONES>(Select + " WHERE estatus = @p0 AND idsupervisor IS NULL ORDER BY id", estatus); }
 
+        /// <summary>The caller's status, not yet validated by both the supervisor and the UVA.</summary>
+        public List<MJ_MASTER_INSTALACIONES> listaInstalacionesNoValidadas(int estatus) { return AccesoDatos.Lista<MJ_MASTER_INSTALACIONES>(Select + " WHERE estatus = @p0 AND (validacionsupervisor AND validacionuva) IS NOT TRUE ORDER BY id", estatus); }
+
         public List<MJ_MASTER_INSTALACIONES> listaporIdPrestadora(int idPrestadora) { return AccesoDatos.Lista<MJ_MASTER_INSTALACIONES>(Select + " WHERE idprestadora = @p0 ORDER BY id", idPrestadora); }
 
         public List<MJ_MASTER_INSTALACIONES> listaPorId(int Id) { return AccesoDatos.Lista<MJ_MASTER_INSTALACIONES>(Select + " WHERE id = @p0", Id); }
