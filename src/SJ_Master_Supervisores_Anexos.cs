@@ -5,39 +5,39 @@ using DAO.DAOJ;
 namespace SERVICES.ServicesJ
 {
     /// <summary>
-    /// Pass-through service for supervisor annexes; the local variable is named
-    /// daoj_master_lecturas but holds a DAOJ_Master_Supervisores_Anexos.
+    /// Pass-through service for supervisor annexes, with a new DAOJ_Master_Supervisores_Anexos per
+    /// call.
     /// </summary>
     public class SJ_Master_Supervisores_Anexos
     {
         public void actualizar(MJ_Master_Supervisores_Anexos mj_master_supervisores_anexos)
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            daoj_master_lecturas.actualizar(mj_master_supervisores_anexos);
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            daoj_master_supervisores_anexos.actualizar(mj_master_supervisores_anexos);
         }
 
         public void agregar(MJ_Master_Supervisores_Anexos mj_master_supervisores_anexos)
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            daoj_master_lecturas.agregar(mj_master_supervisores_anexos);
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            daoj_master_supervisores_anexos.agregar(mj_master_supervisores_anexos);
         }
 
         public void eliminarPorId(int Id)
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            daoj_master_lecturas.eliminarPorId(Id);
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            daoj_master_supervisores_anexos.eliminarPorId(Id);
         }
 
         public List<MJ_Master_Supervisores_Anexos> lista()
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            return daoj_master_lecturas.lista();
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            return daoj_master_supervisores_anexos.lista();
         }
 
         public List<MJ_Master_Supervisores_Anexos> listaPorId(int Id)
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            return daoj_master_lecturas.listaPorId(Id);
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            return daoj_master_supervisores_anexos.listaPorId(Id);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace SERVICES.ServicesJ
         /// </summary>
         public List<MJ_Master_Supervisores_Anexos> listaPorId(int filaInicio, int filaFin)
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            return daoj_master_lecturas.listaPorId(filaInicio, filaFin);
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            return daoj_master_supervisores_anexos.listaPorId(filaInicio, filaFin);
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace SERVICES.ServicesJ
         /// </summary>
         public MJ_Master_Supervisores_Anexos obtenerPorId(int Id)
         {
-            DAOJ_Master_Supervisores_Anexos daoj_master_lecturas = new DAOJ_Master_Supervisores_Anexos();
-            return daoj_master_lecturas.obtenerPorId(Id);
+            DAOJ_Master_Supervisores_Anexos daoj_master_supervisores_anexos = new DAOJ_Master_Supervisores_Anexos();
+            return daoj_master_supervisores_anexos.obtenerPorId(Id);
         }
     }
 }
