@@ -11,14 +11,14 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_VW_DATOSGENERALES> lista()
             {
-                  DAOJV_VW_DATOSGENERALES aprov = new DAOJV_VW_DATOSGENERALES();
-                  return aprov.lista();
+                  DAOJV_VW_DATOSGENERALES dao = new DAOJV_VW_DATOSGENERALES();
+                  return dao.lista();
             }
 
             public List<MJV_VW_DATOSGENERALES> listaPorIdUM(int IdUM)
             {
-                  DAOJV_VW_DATOSGENERALES aprov = new DAOJV_VW_DATOSGENERALES();
-                  return aprov.listaPorIdUM(IdUM);
+                  DAOJV_VW_DATOSGENERALES dao = new DAOJV_VW_DATOSGENERALES();
+                  return dao.listaPorIdUM(IdUM);
             }
 
             /// <summary>
@@ -27,8 +27,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_DATOSGENERALES> listaPorIdUM(int filaInicio, int filaFin)
             {
-                  DAOJV_VW_DATOSGENERALES aprov = new DAOJV_VW_DATOSGENERALES();
-                  return aprov.listaPorIdUM(filaInicio, filaFin);
+                  DAOJV_VW_DATOSGENERALES dao = new DAOJV_VW_DATOSGENERALES();
+                  return dao.listaPorIdUM(filaInicio, filaFin);
             }
 
             /// <summary>
@@ -36,8 +36,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_VW_DATOSGENERALES obtenerPorIdUM(int IdUM)
             {
-                  DAOJV_VW_DATOSGENERALES aprov = new DAOJV_VW_DATOSGENERALES();
-                  return aprov.obtenerPorIdUM(IdUM);
+                  DAOJV_VW_DATOSGENERALES dao = new DAOJV_VW_DATOSGENERALES();
+                  return dao.obtenerPorIdUM(IdUM);
             }
 
       }

@@ -12,8 +12,8 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> lista()
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.lista();
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.lista();
             }
 
             /// <summary>
@@ -22,20 +22,20 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaOCsPorIdPrestadora(int idPrestadora)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaOCsPorIdPrestadora(idPrestadora);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaOCsPorIdPrestadora(idPrestadora);
             }
 
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIdPrestadora(int idPrestadora)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIdPrestadora(idPrestadora);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIdPrestadora(idPrestadora);
             }
 
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIdUM(int IdUM)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIdUM(IdUM);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIdUM(IdUM);
             }
 
             /// <summary>
@@ -44,14 +44,14 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIdUM(int filaInicio, int filaFin)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIdUM(filaInicio, filaFin);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIdUM(filaInicio, filaFin);
             }
 
             public MJV_VW_DATOSGENERALES_ACTIVOS obtenerPorIdUM(int IdUM)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.obtenerPorIdUM(IdUM);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.obtenerPorIdUM(IdUM);
             }
 
             /// <summary>
@@ -60,14 +60,14 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_VW_DATOSGENERALES_ACTIVOS obtenerPorIdMedidor(int IdMedidor)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.obtenerPorIdMedidor(IdMedidor);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.obtenerPorIdMedidor(IdMedidor);
             }
 
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIdOc(int idOc)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIdOc(idOc);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIdOc(idOc);
             }
 
             /// <summary>
@@ -76,20 +76,20 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIdOcparaEstado(int idOc)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIdOcparaEstado(idOc);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIdOcparaEstado(idOc);
             }
 
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIdOcparaAcuifero(int idOc)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIdOcparaAcuifero(idOc);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIdOcparaAcuifero(idOc);
             }
 
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorIddl(int idDl)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorIddl(idDl);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorIddl(idDl);
             }
 
             /// <summary>
@@ -98,8 +98,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_DATOSGENERALES_ACTIVOS> listaPorConcesionario(string U_A)
             {
-                  DAOJV_VW_DATOSGENERALES_ACTIVOS aprov = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
-                  return aprov.listaPorConcesionario(U_A);
+                  DAOJV_VW_DATOSGENERALES_ACTIVOS dao = new DAOJV_VW_DATOSGENERALES_ACTIVOS();
+                  return dao.listaPorConcesionario(U_A);
             }
       }
 }

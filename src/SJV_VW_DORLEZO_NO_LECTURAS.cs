@@ -12,14 +12,14 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_VW_DORLEZO_NO_LECTURAS> lista()
             {
-                  DAOJV_VW_DORLEZO_NO_LECTURAS aprov = new DAOJV_VW_DORLEZO_NO_LECTURAS();
-                  return aprov.lista();
+                  DAOJV_VW_DORLEZO_NO_LECTURAS dao = new DAOJV_VW_DORLEZO_NO_LECTURAS();
+                  return dao.lista();
             }
 
             public List<MJV_VW_DORLEZO_NO_LECTURAS> listaPorID_LOGS(int ID_LOGS)
             {
-                  DAOJV_VW_DORLEZO_NO_LECTURAS aprov = new DAOJV_VW_DORLEZO_NO_LECTURAS();
-                  return aprov.listaPorID_LOGS(ID_LOGS);
+                  DAOJV_VW_DORLEZO_NO_LECTURAS dao = new DAOJV_VW_DORLEZO_NO_LECTURAS();
+                  return dao.listaPorID_LOGS(ID_LOGS);
             }
 
             /// <summary>
@@ -29,8 +29,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_DORLEZO_NO_LECTURAS> listaPorID_LOGS(int filaInicio, int filaFin)
             {
-                  DAOJV_VW_DORLEZO_NO_LECTURAS aprov = new DAOJV_VW_DORLEZO_NO_LECTURAS();
-                  return aprov.listaPorID_LOGS(filaInicio, filaFin);
+                  DAOJV_VW_DORLEZO_NO_LECTURAS dao = new DAOJV_VW_DORLEZO_NO_LECTURAS();
+                  return dao.listaPorID_LOGS(filaInicio, filaFin);
             }
 
             /// <summary>
@@ -39,8 +39,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_VW_DORLEZO_NO_LECTURAS obtenerPorID_LOGS(int ID_LOGS)
             {
-                  DAOJV_VW_DORLEZO_NO_LECTURAS aprov = new DAOJV_VW_DORLEZO_NO_LECTURAS();
-                  return aprov.obtenerPorID_LOGS(ID_LOGS);
+                  DAOJV_VW_DORLEZO_NO_LECTURAS dao = new DAOJV_VW_DORLEZO_NO_LECTURAS();
+                  return dao.obtenerPorID_LOGS(ID_LOGS);
             }
 
       }

@@ -11,8 +11,8 @@ namespace SERVICES.ServicesJ
       {
             public MJV_V_IdlogIdum obtenerPorIdLog(int idlog)
             {
-                  DAOJV_V_IdlogIdum aprov = new DAOJV_V_IdlogIdum();
-                  return aprov.obtenerPorIdLog(idlog);
+                  DAOJV_V_IdlogIdum dao = new DAOJV_V_IdlogIdum();
+                  return dao.obtenerPorIdLog(idlog);
             }
 
             /// <summary>
@@ -20,8 +20,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_V_IdlogIdum obtenerPorIdum(int idum)
             {
-                  DAOJV_V_IdlogIdum aprov = new DAOJV_V_IdlogIdum();
-                  return aprov.obtenerPorIdum(idum);
+                  DAOJV_V_IdlogIdum dao = new DAOJV_V_IdlogIdum();
+                  return dao.obtenerPorIdum(idum);
             }
       }
 }

@@ -12,14 +12,14 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_VW_LECTURAS> lista()
             {
-                  DAOJV_VW_LECTURAS aprov = new DAOJV_VW_LECTURAS();
-                  return aprov.lista();
+                  DAOJV_VW_LECTURAS dao = new DAOJV_VW_LECTURAS();
+                  return dao.lista();
             }
 
             public List<MJV_VW_LECTURAS> listaPorId_Logs(int Id_Logs)
             {
-                  DAOJV_VW_LECTURAS aprov = new DAOJV_VW_LECTURAS();
-                  return aprov.listaPorId_Logs(Id_Logs);
+                  DAOJV_VW_LECTURAS dao = new DAOJV_VW_LECTURAS();
+                  return dao.listaPorId_Logs(Id_Logs);
             }
 
             /// <summary>
@@ -28,8 +28,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_VW_LECTURAS> listaPorId_Logs(int filaInicio, int filaFin)
             {
-                  DAOJV_VW_LECTURAS aprov = new DAOJV_VW_LECTURAS();
-                  return aprov.listaPorId_Logs(filaInicio, filaFin);
+                  DAOJV_VW_LECTURAS dao = new DAOJV_VW_LECTURAS();
+                  return dao.listaPorId_Logs(filaInicio, filaFin);
             }
 
             /// <summary>
@@ -37,8 +37,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_VW_LECTURAS obtenerPorId_Logs(int Id_Logs)
             {
-                  DAOJV_VW_LECTURAS aprov = new DAOJV_VW_LECTURAS();
-                  return aprov.obtenerPorId_Logs(Id_Logs);
+                  DAOJV_VW_LECTURAS dao = new DAOJV_VW_LECTURAS();
+                  return dao.obtenerPorId_Logs(Id_Logs);
             }
 
       }

@@ -12,8 +12,8 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_V188> lista()
             {
-                  DAOJ_VW_V188 aprov = new DAOJ_VW_V188();
-                  return aprov.lista();
+                  DAOJ_VW_V188 dao = new DAOJ_VW_V188();
+                  return dao.lista();
             }
 
             /// <summary>
@@ -22,20 +22,20 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_V188> listaporIdPrestadora(int idPrestadora)
             {
-                  DAOJ_VW_V188 aprov = new DAOJ_VW_V188();
-                  return aprov.listaporIdPrestadora(idPrestadora);
+                  DAOJ_VW_V188 dao = new DAOJ_VW_V188();
+                  return dao.listaporIdPrestadora(idPrestadora);
             }
 
             public List<MJV_V188> listaporIdOC(int IdOC)
             {
-                  DAOJ_VW_V188 aprov = new DAOJ_VW_V188();
-                  return aprov.listaporIdOC(IdOC);
+                  DAOJ_VW_V188 dao = new DAOJ_VW_V188();
+                  return dao.listaporIdOC(IdOC);
             }
 
             public List<MJV_V188> listaporIdDL(int IdDL)
             {
-                  DAOJ_VW_V188 aprov = new DAOJ_VW_V188();
-                  return aprov.listaporIdDL(IdDL);
+                  DAOJ_VW_V188 dao = new DAOJ_VW_V188();
+                  return dao.listaporIdDL(IdDL);
             }
 
       }

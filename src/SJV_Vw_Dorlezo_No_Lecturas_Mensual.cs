@@ -12,14 +12,14 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_Vw_Dorlezo_No_Lecturas_Mensual> lista()
             {
-                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual aprov = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
-                  return aprov.lista();
+                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual dao = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
+                  return dao.lista();
             }
 
             public List<MJV_Vw_Dorlezo_No_Lecturas_Mensual> listaPorID_LOGS(int ID_LOGS)
             {
-                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual aprov = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
-                  return aprov.listaPorID_LOGS(ID_LOGS);
+                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual dao = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
+                  return dao.listaPorID_LOGS(ID_LOGS);
             }
 
             /// <summary>
@@ -28,8 +28,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_Vw_Dorlezo_No_Lecturas_Mensual> listaPorID_LOGS(int filaInicio, int filaFin)
             {
-                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual aprov = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
-                  return aprov.listaPorID_LOGS(filaInicio, filaFin);
+                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual dao = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
+                  return dao.listaPorID_LOGS(filaInicio, filaFin);
             }
 
             /// <summary>
@@ -38,8 +38,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_Vw_Dorlezo_No_Lecturas_Mensual obtenerPorID_LOGS(int ID_LOGS)
             {
-                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual aprov = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
-                  return aprov.obtenerPorID_LOGS(ID_LOGS);
+                  DAOJV_Vw_Dorlezo_No_Lecturas_Mensual dao = new DAOJV_Vw_Dorlezo_No_Lecturas_Mensual();
+                  return dao.obtenerPorID_LOGS(ID_LOGS);
             }
 
       }

@@ -12,21 +12,21 @@ namespace SERVICES.ServicesJ
       {
             public List<MJV_Vw_Padron_Medidores_Anexo> lista()
             {
-                  DAOJV_Vw_Padron_Medidores_Anexo aprov = new DAOJV_Vw_Padron_Medidores_Anexo();
-                  return aprov.lista();
+                  DAOJV_Vw_Padron_Medidores_Anexo dao = new DAOJV_Vw_Padron_Medidores_Anexo();
+                  return dao.lista();
             }
 
             public List<MJV_Vw_Padron_Medidores_Anexo> listaPorIdPrestadora(int idPrestadora)
             {
-                  DAOJV_Vw_Padron_Medidores_Anexo aprov = new DAOJV_Vw_Padron_Medidores_Anexo();
-                  return aprov.listaPorIdPrestadora(idPrestadora);
+                  DAOJV_Vw_Padron_Medidores_Anexo dao = new DAOJV_Vw_Padron_Medidores_Anexo();
+                  return dao.listaPorIdPrestadora(idPrestadora);
             }
 
 
             public List<MJV_Vw_Padron_Medidores_Anexo> listaPorIdUM(int IdUM)
             {
-                  DAOJV_Vw_Padron_Medidores_Anexo aprov = new DAOJV_Vw_Padron_Medidores_Anexo();
-                  return aprov.listaPorIdUM(IdUM);
+                  DAOJV_Vw_Padron_Medidores_Anexo dao = new DAOJV_Vw_Padron_Medidores_Anexo();
+                  return dao.listaPorIdUM(IdUM);
             }
 
             /// <summary>
@@ -35,8 +35,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public List<MJV_Vw_Padron_Medidores_Anexo> listaPorIdUM(int filaInicio, int filaFin)
             {
-                  DAOJV_Vw_Padron_Medidores_Anexo aprov = new DAOJV_Vw_Padron_Medidores_Anexo();
-                  return aprov.listaPorIdUM(filaInicio, filaFin);
+                  DAOJV_Vw_Padron_Medidores_Anexo dao = new DAOJV_Vw_Padron_Medidores_Anexo();
+                  return dao.listaPorIdUM(filaInicio, filaFin);
             }
 
             /// <summary>
@@ -44,8 +44,8 @@ namespace SERVICES.ServicesJ
             /// </summary>
             public MJV_Vw_Padron_Medidores_Anexo obtenerPorIdUM(int IdUM)
             {
-                  DAOJV_Vw_Padron_Medidores_Anexo aprov = new DAOJV_Vw_Padron_Medidores_Anexo();
-                  return aprov.obtenerPorIdUM(IdUM);
+                  DAOJV_Vw_Padron_Medidores_Anexo dao = new DAOJV_Vw_Padron_Medidores_Anexo();
+                  return dao.obtenerPorIdUM(IdUM);
             }
 
       }

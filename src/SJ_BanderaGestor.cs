@@ -41,7 +41,7 @@ namespace SERVICES.ServicesJ
 
         public void eliminarPorIdBandera(int idBandera)
         {
-            idbanderarRegex(idBandera);
+            idBanderaRegex(idBandera);
             new DAO.DAOJ.DAOJ_BanderaGestor().eliminarPorIdBandera(idBandera);
         }
 
@@ -52,7 +52,7 @@ namespace SERVICES.ServicesJ
 
         public List<MODELS.ModelosJ.MJ_BanderaGestor> listaPorIdBandera(int IdBandera)
         {
-            idbanderarRegex(IdBandera);
+            idBanderaRegex(IdBandera);
             return new DAO.DAOJ.DAOJ_BanderaGestor().listaPorIdBandera(IdBandera);
         }
 
@@ -78,7 +78,7 @@ namespace SERVICES.ServicesJ
 
         public MODELS.ModelosJ.MJ_BanderaGestor obtenerPorIdBandera(int id_Bandera)
         {
-            idbanderarRegex(id_Bandera);
+            idBanderaRegex(id_Bandera);
             return new DAO.DAOJ.DAOJ_BanderaGestor().obtenerPorIdBandera(id_Bandera);
         }
 
@@ -94,7 +94,7 @@ namespace SERVICES.ServicesJ
 
             validaRegex.validacion();
         }
-        private void idbanderarRegex(int idBandera)
+        private void idBanderaRegex(int idBandera)
         {
             ValidaRegex validaRegex = new ValidaRegex();
             validaRegex.enteros(idBandera);

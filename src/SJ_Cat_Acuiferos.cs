@@ -52,7 +52,7 @@ namespace SERVICES.ServicesJ
             
         public void eliminarPorIdAcuifero(int IdAcuifero)
         {
-            idacuidferoRegex(IdAcuifero);
+            idAcuiferoRegex(IdAcuifero);
 
             DAOJ_Cat_Acuiferos daoj_cat_acuiferos = new DAOJ_Cat_Acuiferos();
             daoj_cat_acuiferos.eliminarPorIdAcuifero(IdAcuifero);
@@ -71,7 +71,7 @@ namespace SERVICES.ServicesJ
 
         public List<MJ_Cat_Acuiferos> listaPorIdAcuifero(int IdAcuifero)
         {
-            idacuidferoRegex(IdAcuifero);
+            idAcuiferoRegex(IdAcuifero);
 
             DAOJ_Cat_Acuiferos daoj_cat_acuiferos = new DAOJ_Cat_Acuiferos();
             return daoj_cat_acuiferos.listaPorIdAcuifero(IdAcuifero);
@@ -91,7 +91,7 @@ namespace SERVICES.ServicesJ
 
         public MJ_Cat_Acuiferos obtenerPorIdAcuifero(int IdAcuifero)
         {
-            idacuidferoRegex(IdAcuifero);
+            idAcuiferoRegex(IdAcuifero);
 
             DAOJ_Cat_Acuiferos daoj_cat_acuiferos = new DAOJ_Cat_Acuiferos();
             return daoj_cat_acuiferos.obtenerPorIdAcuifero(IdAcuifero);
@@ -120,7 +120,7 @@ namespace SERVICES.ServicesJ
             regex.validacion();
         }
 
-        void idacuidferoRegex(int idacuifero) {
+        void idAcuiferoRegex(int idacuifero) {
             DAO.StandardServices.ParaBaseDeDatos.ValidaRegex regex = new DAO.StandardServices.ParaBaseDeDatos.ValidaRegex();
             regex.enteros(idacuifero);
             regex.validacion();

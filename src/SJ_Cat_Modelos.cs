@@ -10,16 +10,16 @@ namespace SERVICES.ServicesJ
         /// Models catalog passes input through unchecked, unlike the validated industry and group
         /// catalogs.
         /// </summary>
-        public void actualizar(MJ_Cat_Modelos mj_cat_marcas)
+        public void actualizar(MJ_Cat_Modelos mj_cat_modelos)
         {
             DAOJ_Cat_Modelos daoj_cat_Modelos = new DAOJ_Cat_Modelos();
-            daoj_cat_Modelos.actualizar(mj_cat_marcas);
+            daoj_cat_Modelos.actualizar(mj_cat_modelos);
         }
 
-        public void agregar(MJ_Cat_Modelos mj_cat_marcas)
+        public void agregar(MJ_Cat_Modelos mj_cat_modelos)
         {
             DAOJ_Cat_Modelos daoj_cat_Modelos = new DAOJ_Cat_Modelos();
-            daoj_cat_Modelos.agregar(mj_cat_marcas);
+            daoj_cat_Modelos.agregar(mj_cat_modelos);
         }
 
         public List<MJ_Cat_Modelos> lista()

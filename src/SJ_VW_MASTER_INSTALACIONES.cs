@@ -11,22 +11,22 @@ namespace SERVICES.ServicesJ
     {
         public List<MJ_VW_MASTER_INSTALACIONES> lista()
         {
-            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instaclaciones = new DAOJ_VW_MASTER_INSTALACIONES();
-            return dao_vw_master_instaclaciones.lista();
+            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instalaciones = new DAOJ_VW_MASTER_INSTALACIONES();
+            return dao_vw_master_instalaciones.lista();
         }
 
 
         public List<MJ_VW_MASTER_INSTALACIONES> listaUVASNoAsignadas(){
-            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instaclaciones = new DAOJ_VW_MASTER_INSTALACIONES();
-            return dao_vw_master_instaclaciones.listaUVASNoAsignadas();
+            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instalaciones = new DAOJ_VW_MASTER_INSTALACIONES();
+            return dao_vw_master_instalaciones.listaUVASNoAsignadas();
         }
 
         /// <summary>
         /// Returns the DAO result as is, so the result for an unknown id depends on the DAO.
         /// </summary>
         public MJ_VW_MASTER_INSTALACIONES ObtenerporId( int id){
-            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instaclaciones = new DAOJ_VW_MASTER_INSTALACIONES();
-            return dao_vw_master_instaclaciones.ObtenerporId(id);
+            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instalaciones = new DAOJ_VW_MASTER_INSTALACIONES();
+            return dao_vw_master_instalaciones.ObtenerporId(id);
         }
 
 
@@ -34,8 +34,8 @@ namespace SERVICES.ServicesJ
          /// Filters installations by idPs, returned unchanged from the DAO.
          /// </summary>
          public List<MJ_VW_MASTER_INSTALACIONES> listaporIdPs(int idPs){
-            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instaclaciones = new DAOJ_VW_MASTER_INSTALACIONES();
-            return dao_vw_master_instaclaciones.listaporIdPs(idPs);
+            DAOJ_VW_MASTER_INSTALACIONES dao_vw_master_instalaciones = new DAOJ_VW_MASTER_INSTALACIONES();
+            return dao_vw_master_instalaciones.listaporIdPs(idPs);
         }
     }
 }
