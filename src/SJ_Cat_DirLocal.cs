@@ -14,9 +14,8 @@ namespace SERVICES.ServicesJ
         {
             if (mj_cat_dirlocal != null && obtenerPorIdDl(mj_cat_dirlocal.Iddl) != null)
             {
-                // The trailing true adds nothing; only Iddl, Id_dl and Fechainicio are required,
-                // and the name may be null.
-                if (mj_cat_dirlocal.Iddl != 0 && mj_cat_dirlocal.Id_dl != 0 && mj_cat_dirlocal.Fechainicio != null && true)
+                // Only Iddl, Id_dl and Fechainicio are required, and the name may be null.
+                if (mj_cat_dirlocal.Iddl != 0 && mj_cat_dirlocal.Id_dl != 0 && mj_cat_dirlocal.Fechainicio != null)
                 {
                     mj_cat_dirLocalRegex(mj_cat_dirlocal);
 
@@ -32,7 +31,7 @@ namespace SERVICES.ServicesJ
             // has id 0.
             if (mj_cat_dirlocal != null && obtenerPorIdDl(mj_cat_dirlocal.Iddl) == null)
             {
-                if (mj_cat_dirlocal.Id_dl != 0 && mj_cat_dirlocal.Fechainicio != null && true)
+                if (mj_cat_dirlocal.Id_dl != 0 && mj_cat_dirlocal.Fechainicio != null)
                 {
                     mj_cat_dirLocalRegex(mj_cat_dirlocal);
 

@@ -37,7 +37,7 @@ namespace SERVICES.ServicesJ
         public int obtieneMaximo_IDLog()
         {
             DAO.DAOJ.DAOJ_MedidoresNMX daoJ_MedidoresNMX = new DAO.DAOJ.DAOJ_MedidoresNMX();
-            return daoJ_MedidoresNMX.obtieneMaximo_IDLog(); ;
+            return daoJ_MedidoresNMX.obtieneMaximo_IDLog();
         }
 
 
