@@ -46,7 +46,7 @@ namespace DAO.DAOJ
 
         public List<MJ_Master_Mantenimiento> listaPorCambiodeTarjetayFechaMantenimiento(int tipoEvento1, int tipoEvento2, DateTime fechaMantenimiento) { return AccesoDatos.Lista<MJ_Master_Mantenimiento>(Select + CambioTarjeta + " ORDER BY idum, fecha", tipoEvento1, tipoEvento2, fechaMantenimiento); }
 
-        // Datos generales de la unidad: las columnas de vw_datosgenerales (Area 4) que identifican medidor, logger, aprovechamiento, titulo y prestadora;
+        // Datos generales de la unidad: las columnas de vw_datosgenerales que identifican medidor, logger, aprovechamiento, titulo y prestadora;
         // cada evento una vez, con los de su primer aprovechamiento, o sin ellos si la unidad no tiene.
         public List<MJ_Master_MantenimientoDatosGrales> listaPorCambiodeTarjetayFechaMantenimientoDatosGenerales(int tipoEvento1, int tipoEvento2, DateTime fechaMantenimiento) { return AccesoDatos.Lista<MJ_Master_MantenimientoDatosGrales>("SELECT DISTINCT ON (m.idum, m.fecha) m.*, d.serie_medidor, d.id_logs, d.id_aprovechamiento, d.titulo, d.concesionario, d.nombreprestadora FROM master_mantenimiento m LEFT JOIN vw_datosgenerales d ON d.idum = m.idum WHERE m.tipoevento IN (@p0, @p1) AND m.fecha::date = @p2::date ORDER BY m.idum, m.fecha, d.idaprovechamiento", tipoEvento1, tipoEvento2, fechaMantenimiento); }
 

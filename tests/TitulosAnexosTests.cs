@@ -9,7 +9,7 @@ using MA = MODELS.ModelosJ.MJ_Master_Anexos;
 
 namespace Tests
 {
-    public class Area3Tests : PruebaBD
+    public class TitulosAnexosTests : PruebaBD
     {
         static int[] T(IEnumerable<MT> l) { return l.Select(t => t.IdTitulo).ToArray(); }
         static int[] A(IEnumerable<MA> l) { return l.Select(a => a.IdAnexo).ToArray(); }

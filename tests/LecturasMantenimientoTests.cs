@@ -7,9 +7,9 @@ using Xunit;
 
 namespace Tests
 {
-    public class Area5Tests : PruebaBD
+    public class LecturasMantenimientoTests : PruebaBD
     {
-        // A meter with its unit, logger, title and water-use point, put in through the Area 3 and 4 services.
+        // A meter with its unit, logger, title and water-use point, put in through the title and meter services.
         static void Unidad(int idum, string serie, int idLogs)
         {
             new SJ_Master_Medidores().agregar(new MJ_Master_Medidores { ID_Medidor = idum, Serie_Medidor = serie });

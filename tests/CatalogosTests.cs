@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class Area2Tests : PruebaBD
+    public class CatalogosTests : PruebaBD
     {
         /// <summary>
         /// The path the catalogues share: rows 2 "B" and 1 "A" in, read back in key order, by key and by

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class Area7Tests : PruebaBD
+    public class ReportesBusquedasTests : PruebaBD
     {
         // Plain SQL only for the tables that an outside program fills (v110, vw_v188, vw_v188_detalle).
         static void Sql(string sql, params object[] v) { AccesoDatos.Ejecutar(sql, v); }

@@ -8,9 +8,9 @@ using Xunit;
 
 namespace Tests
 {
-    public class Area4Tests : PruebaBD
+    public class MedidoresUnidadesTests : PruebaBD
     {
-        // PROVISIONAL: rows in the Area 2 and 3 stand-ins (to become calls to their services).
+        // The catalogue rows and the title that meters and water-use points point to, put in through their services.
         static void Ajenos()
         {
             var ps = new SJ_Cat_PrestadorasServicio();

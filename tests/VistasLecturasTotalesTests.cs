@@ -8,9 +8,9 @@ using Xunit;
 
 namespace Tests
 {
-    public class Area6Tests : PruebaBD
+    public class VistasLecturasTotalesTests : PruebaBD
     {
-        // Rows of Areas 2-5, put in through their services.
+        // Catalogue, title, meter and reading rows, put in through their services.
         static void Prestadora(int id, string nombre) { new SJ_Cat_PrestadorasServicio().agregar(new MJ_Cat_PrestadorasServicio { Id = id, NombrePrestadora = nombre }); }
         static void OrgCuenca(int idoc, int id_oc, string nom) { new SJ_Cat_OrgCuenca().agregar(new MJ_Cat_OrgCuenca { IdOc = idoc, Id_Oc = id_oc, Nom_Oc = nom }); }
         static void TipoUso(int id, string uso) { new SJ_Cat_TipoUso().agregar(new MJ_Cat_TipoUso { Id = id, Uso = uso }); }

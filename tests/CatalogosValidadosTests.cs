@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests
 {
-    public class Area1Tests : PruebaBD
+    public class CatalogosValidadosTests : PruebaBD
     {
         [Fact]
         public void Estados()
