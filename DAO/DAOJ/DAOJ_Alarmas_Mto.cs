@@ -18,7 +18,7 @@ namespace DAO.DAOJ
 
         public void eliminarPorIdEvento(int idEvento) { AccesoDatos.Ejecutar("DELETE FROM alarmas_mto WHERE id_evento = @p0", idEvento); }
 
-        public int maximoIdEvento() { return (int)(AccesoDatos.Escalar("SELECT COALESCE(MAX(id_evento), 0) FROM alarmas_mto")); }
+        public int maximoIdEvento() { return (int)AccesoDatos.Escalar("SELECT COALESCE(MAX(id_evento), 0) FROM alarmas_mto"); }
 
         public List<MJ_Alarmas_Mto> listaPorIdEvento(int idEvento) { return AccesoDatos.Lista<MJ_Alarmas_Mto>(Select + " WHERE id_evento = @p0", idEvento); }
 

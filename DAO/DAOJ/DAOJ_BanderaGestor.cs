@@ -22,7 +22,7 @@ namespace DAO.DAOJ
 
         public List<MJ_BanderaGestor> listaPorNombre(string nombre) { return AccesoDatos.Lista<MJ_BanderaGestor>(Select + " WHERE nombre = @p0 ORDER BY idbandera", nombre); }
 
-        public int maximoIdBandera() { return (int)(AccesoDatos.Escalar("SELECT COALESCE(MAX(idbandera), 0) FROM banderagestor")); }
+        public int maximoIdBandera() { return (int)AccesoDatos.Escalar("SELECT COALESCE(MAX(idbandera), 0) FROM banderagestor"); }
 
         public MJ_BanderaGestor obtenerPorIdBandera(int idBandera) { return AccesoDatos.Obtener<MJ_BanderaGestor>(Select + " WHERE idbandera = @p0", idBandera); }
     }

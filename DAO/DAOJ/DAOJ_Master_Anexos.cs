@@ -67,6 +67,6 @@ namespace DAO.DAOJ
 
         public MJ_Master_Anexos obtenerPorDetAnexo(string det_Anexo) { return AccesoDatos.Obtener<MJ_Master_Anexos>(Select + " WHERE det_anexo = @p0 ORDER BY idanexo", det_Anexo); }
 
-        public int ObtenerMaximoIdAnexo() { return (int)(AccesoDatos.Escalar("SELECT COALESCE(MAX(idanexo), 0) FROM master_anexos")); }
+        public int ObtenerMaximoIdAnexo() { return (int)AccesoDatos.Escalar("SELECT COALESCE(MAX(idanexo), 0) FROM master_anexos"); }
     }
 }

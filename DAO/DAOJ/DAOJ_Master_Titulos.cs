@@ -84,6 +84,6 @@ namespace DAO.DAOJ
 
         public MJ_Master_Titilos obtenerPorIdTitulo(int idTitulo) { return AccesoDatos.Obtener<MJ_Master_Titilos>(Select + " WHERE idtitulo = @p0", idTitulo); }
 
-        public int ObtenerMaximoMasterTitulos() { return (int)(AccesoDatos.Escalar("SELECT COALESCE(MAX(idtitulo), 0) FROM master_titulos")); }
+        public int ObtenerMaximoMasterTitulos() { return (int)AccesoDatos.Escalar("SELECT COALESCE(MAX(idtitulo), 0) FROM master_titulos"); }
     }
 }
